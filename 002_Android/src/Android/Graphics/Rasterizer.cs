@@ -1,0 +1,29 @@
+/*
+ * Binding of android.graphics.Rasterizer: only the members the other bindings use.
+ */
+using System;
+using Android.Runtime;
+
+namespace Android.Graphics {
+
+	[global::Android.Runtime.Register ("android/graphics/Rasterizer", DoNotGenerateAcw=true)]
+	public partial class Rasterizer : global::Java.Lang.Object {
+
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("android/graphics/Rasterizer", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (Rasterizer); }
+		}
+
+		protected Rasterizer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
