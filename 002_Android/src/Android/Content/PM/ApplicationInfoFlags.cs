@@ -1,0 +1,9 @@
+// Android API enum Android.Content.PM.ApplicationInfoFlags: the values of its Java int constants, with only the members the files use.
+using System;
+
+namespace Android.Content.PM {
+
+	[Flags]
+	public enum ApplicationInfoFlags {
+	}
+}

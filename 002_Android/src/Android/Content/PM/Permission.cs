@@ -1,0 +1,8 @@
+// Android API enum Android.Content.PM.Permission: the values of its Java int constants, with only the members the files use.
+using System;
+
+namespace Android.Content.PM {
+
+	public enum Permission {
+	}
+}

@@ -1,0 +1,39 @@
+using System;
+using Android.Runtime;
+using Xunit;
+
+namespace Android.Tests.Runtime {
+	public class RuntimeTests {
+		[Fact]
+		public void StringRoundTripsThroughTheVM ()
+		{
+			var s = new Java.Lang.String ("héllo ✓ wörld");
+			Assert.Equal ("héllo ✓ wörld", s.ToString ());
+		}
+
+		[Fact]
+		public void JavaExceptionArrivesAsNearestBoundType ()
+		{
+			// java.lang.ClassNotFoundException is not bound; its nearest bound base is java.lang.Exception.
+			var e = Assert.Throws<Java.Lang.Exception> (() => Java.Lang.Class.ForName ("no.such.Klass"));
+			Assert.Contains ("Klass", e.Message);
+		}
+
+		[Fact]
+		public void SameJavaObjectGivesSamePeer ()
+		{
+			var c = Java.Lang.Class.ForName ("java.lang.String");
+			Assert.Equal ("java.lang.String", c.Name);
+			Assert.Same (c, Java.Lang.Object.GetObject<Java.Lang.Class> (c.Handle, JniHandleOwnership.DoNotTransfer));
+		}
+
+		[Fact]
+		public void ArraysCopyBothWays ()
+		{
+			IntPtr ints = JNIEnv.NewArray (new [] { 1, -2, 3 });
+			IntPtr strings = JNIEnv.NewArray (new [] { "a", null, "c" });
+			Assert.Equal (new [] { 1, -2, 3 }, (int []) JNIEnv.GetArray (ints, JniHandleOwnership.TransferLocalRef, typeof (int)));
+			Assert.Equal (new [] { "a", null, "c" }, (string []) JNIEnv.GetArray (strings, JniHandleOwnership.TransferLocalRef, typeof (string)));
+		}
+	}
+}
