@@ -37,3 +37,21 @@ namespace Android.Tests.Runtime {
 		}
 	}
 }
+
+namespace Android.Tests.JavaIO {
+	public class JavaIOTests {
+		// A Java object of an unbound class (java.io.StringReader) is wrapped by the invoker of its
+		// nearest bound abstract base, and a bound BufferedReader reads through it on the VM.
+		[Fact]
+		public void BufferedReaderReadsLinesFromJavaReader ()
+		{
+			IntPtr native_text = JNIEnv.NewString ("first\nsecond");
+			var source = Java.Lang.Object.GetObject<Java.IO.Reader> (JNIEnv.CreateInstance ("java/io/StringReader", "(Ljava/lang/String;)V", new JValue (native_text)), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.DeleteLocalRef (native_text);
+			var reader = new Java.IO.BufferedReader (source);
+			Assert.Equal ("first", reader.ReadLine ());
+			Assert.Equal ("second", reader.ReadLine ());
+			Assert.Null (reader.ReadLine ());
+		}
+	}
+}
