@@ -1,0 +1,23 @@
+// android.view.ViewTreeObserver: the bound class.
+using System;
+using Android.Runtime;
+
+namespace Android.Views {
+	[Register ("android/view/ViewTreeObserver", DoNotGenerateAcw=true)]
+	public partial class ViewTreeObserver : Java.Lang.Object {
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get { return JNIEnv.FindClass ("android/view/ViewTreeObserver", ref java_class_handle); }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override Type ThresholdType {
+			get { return typeof (ViewTreeObserver); }
+		}
+
+		protected ViewTreeObserver (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
