@@ -142,24 +142,15 @@ namespace Android.Graphics {
 		static IntPtr id_drawText_arrayCIIFFLandroid_graphics_Paint_;
 		static Delegate cb_drawText_Ljava_lang_CharSequence_IIFFLandroid_graphics_Paint_;
 		static IntPtr id_drawText_Ljava_lang_CharSequence_IIFFLandroid_graphics_Paint_;
-		static Delegate cb_drawText_Ljava_lang_String_FFLandroid_graphics_Paint_;
 		static IntPtr id_drawText_Ljava_lang_String_FFLandroid_graphics_Paint_;
-		static Delegate cb_drawText_Ljava_lang_String_IIFFLandroid_graphics_Paint_;
 		static IntPtr id_drawText_Ljava_lang_String_IIFFLandroid_graphics_Paint_;
-		static Delegate cb_drawTextOnPath_arrayCIILandroid_graphics_Path_FFLandroid_graphics_Paint_;
 		static IntPtr id_drawTextOnPath_arrayCIILandroid_graphics_Path_FFLandroid_graphics_Paint_;
-		static Delegate cb_drawTextOnPath_Ljava_lang_String_Landroid_graphics_Path_FFLandroid_graphics_Paint_;
 		static IntPtr id_drawTextOnPath_Ljava_lang_String_Landroid_graphics_Path_FFLandroid_graphics_Paint_;
-		static Delegate cb_drawVertices_Landroid_graphics_Canvas_VertexMode_IarrayFIarrayFIarrayIIarraySIILandroid_graphics_Paint_;
 		static IntPtr id_drawVertices_Landroid_graphics_Canvas_VertexMode_IarrayFIarrayFIarrayIIarraySIILandroid_graphics_Paint_;
 		static IntPtr id_freeGlCaches;
-		static Delegate cb_getClipBounds_Landroid_graphics_Rect_;
 		static IntPtr id_getClipBounds_Landroid_graphics_Rect_;
-		static Delegate cb_getMatrix_Landroid_graphics_Matrix_;
 		static IntPtr id_getMatrix_Landroid_graphics_Matrix_;
-		static Delegate cb_quickReject_Landroid_graphics_Path_Landroid_graphics_Canvas_EdgeType_;
 		static IntPtr id_quickReject_Landroid_graphics_Path_Landroid_graphics_Canvas_EdgeType_;
-		static Delegate cb_quickReject_Landroid_graphics_RectF_Landroid_graphics_Canvas_EdgeType_;
 		static IntPtr id_quickReject_Landroid_graphics_RectF_Landroid_graphics_Canvas_EdgeType_;
 		static Delegate cb_quickReject_FFFFLandroid_graphics_Canvas_EdgeType_;
 		static IntPtr id_quickReject_FFFFLandroid_graphics_Canvas_EdgeType_;
@@ -669,6 +660,15 @@ namespace Android.Graphics {
 		{
 			global::Android.Graphics.Canvas __this = global::Java.Lang.Object.GetObject<global::Android.Graphics.Canvas> (native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.Width;
+		}
+
+		public virtual int Width {
+			[Register ("getWidth", "()I", "GetGetWidthHandler")]
+			get {
+				if (id_getWidth == IntPtr.Zero)
+					id_getWidth = JNIEnv.GetMethodID (class_ref, "getWidth", "()I");
+				return JNIEnv.CallIntMethod (Handle, id_getWidth);
+			}
 		}
 	}
 }

@@ -80,7 +80,7 @@ namespace Android.Runtime {
 			CheckException (e);
 		}
 
-		static IntPtr ToLocalElement (object value)
+		internal static IntPtr ToLocalElement (object value)
 		{
 			if (value == null)
 				return IntPtr.Zero;
@@ -93,7 +93,7 @@ namespace Android.Runtime {
 			throw new NotSupportedException ("No Java form for " + value.GetType ());
 		}
 
-		static object FromLocalElement (IntPtr value, Type elementType)
+		internal static object FromLocalElement (IntPtr value, Type elementType)
 		{
 			if (value == IntPtr.Zero)
 				return null;

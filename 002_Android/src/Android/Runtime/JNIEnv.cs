@@ -263,6 +263,16 @@ namespace Android.Runtime {
 			return CreateInstance (GetJniName (type), signature, constructorParameters);
 		}
 
+		public static IntPtr CreateInstance (Type type, string signature, JValue* constructorParameters)
+		{
+			IntPtr kls = FindClass (GetJniName (type));
+			try {
+				return NewObject (kls, GetMethodID (kls, "<init>", signature), constructorParameters);
+			} finally {
+				DeleteGlobalRef (kls);
+			}
+		}
+
 		public static IntPtr CreateInstance (string jniClassName, string signature, params JValue[] constructorParameters)
 		{
 			IntPtr kls = FindClass (jniClassName);
