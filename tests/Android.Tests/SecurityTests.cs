@@ -34,5 +34,17 @@ namespace Android.Tests.Security {
 			var e = Assert.Throws<Java.Security.GeneralSecurityException> (() => Javax.Crypto.Mac.GetInstance ("NoSuchMac"));
 			Assert.Contains ("NoSuchMac", e.Message);
 		}
+	
+		// The provider registry answers through Java sets and maps: the names come back as a managed set,
+		// and a filter map goes out as a java.util.Map.
+		[Fact]
+		public void ProvidersAreFoundByAlgorithmAndFilter ()
+		{
+			Assert.Contains ("SHA-256", Java.Security.Security.GetAlgorithms ("MessageDigest"));
+			var filter = new System.Collections.Generic.Dictionary<string, string> { { "MessageDigest.SHA-256", "" } };
+			Java.Security.Provider[] found = Java.Security.Security.GetProviders (filter);
+			Assert.NotEmpty (found);
+			Assert.Null (Java.Security.Security.GetProviders ("MessageDigest.NoSuchDigest"));
+		}
 	}
 }

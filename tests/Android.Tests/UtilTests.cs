@@ -14,5 +14,16 @@ namespace Android.Tests.Util {
 			crc.Reset ();
 			Assert.Equal (0L, crc.Value);
 		}
+	
+		// java.net.HttpCookie parses a Set-Cookie header into a Java list that arrives as a managed list.
+		[Fact]
+		public void SetCookieHeaderParsesIntoCookies ()
+		{
+			var cookies = Java.Net.HttpCookie.Parse ("Set-Cookie: sid=42; Path=/");
+			Assert.Single (cookies);
+			Assert.Equal ("sid", cookies [0].Name);
+			Assert.Equal ("42", cookies [0].Value);
+			Assert.Throws<Java.Lang.IllegalArgumentException> (() => Java.Net.HttpCookie.Parse ("Set-Cookie: ; Path=/"));
+		}
 	}
 }

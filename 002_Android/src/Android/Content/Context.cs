@@ -25,6 +25,20 @@ namespace Android.Content {
 		}
 
 		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static IntPtr id_getSystemService_Ljava_lang_String_;
+		[Register ("getSystemService", "(Ljava/lang/String;)Ljava/lang/Object;", "")]
+		public virtual global::Java.Lang.Object GetSystemService (string name)
+		{
+			if (id_getSystemService_Ljava_lang_String_ == IntPtr.Zero)
+				id_getSystemService_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getSystemService", "(Ljava/lang/String;)Ljava/lang/Object;");
+			IntPtr native_name = JNIEnv.NewString (name);
+			try {
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_getSystemService_Ljava_lang_String_, new JValue[] { new JValue (native_name) }), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_name);
+			}
+		}
 	}
 
 	[global::Android.Runtime.Register ("android/content/Context", DoNotGenerateAcw=true)]

@@ -8,6 +8,8 @@ using Android.Runtime;
 namespace Android.Opengl {
 	public partial class GLES20 : global::Java.Lang.Object {
 
+		static IntPtr id_glViewport_IIII;
+
 		// Metadata.xml XPath method reference: path="/api/package[@name='android.opengl']/class[@name='GLES20']/method[@name='glViewport' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='int']]"
 		[Register ("glViewport", "(IIII)V", "")]
 		public static void GlViewport (int x, int y, int width, int height)

@@ -3,7 +3,6 @@ using Android.Runtime;
 
 namespace Javax.Crypto {
 	// Metadata.xml XPath class reference: path="/api/package[@name='javax.crypto']/class[@name='CipherSpi']"
-	[global::Android.Runtime.Register ("javax/crypto/CipherSpi", DoNotGenerateAcw=true)]
 	public abstract partial class CipherSpi : global::Java.Lang.Object {
 		/// <summary>
 		/// Cached Java class reference shared by both parts of this partial class; filled lazily by
