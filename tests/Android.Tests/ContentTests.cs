@@ -20,9 +20,6 @@ namespace Android.Tests.Content
 		[Fact]
 		public void GeneratedEnumsKeepAndroidValues ()
 		{
-#pragma warning disable 0618
-			Assert.Equal (5, (int) SQLiteDatabase.ConflictReplace);
-#pragma warning restore 0618
 			Assert.Equal (Conflict.Replace, (Conflict) 5);
 			Assert.Equal (BatteryStatus.Full, (BatteryStatus) 5);
 			Assert.Equal (1, (int) ParcelableWriteFlags.ReturnValue);

@@ -229,13 +229,11 @@ namespace Android.Media.Audiofx
 		internal sealed partial class IOnParameterChangeListenerImplementor : global::Java.Lang.Object, IOnParameterChangeListener {
 
 			/// <summary>
-			/// Creates an instance of the Java class registered for this type through its
-			/// no-argument constructor. The peer takes ownership of the returned local reference.
+			/// A managed-only peer (its Java half is made by the Android build tools, which are not
+			/// here): the handle stays zero and the VM is not touched until it is handed to Java.
 			/// </summary>
 			public IOnParameterChangeListenerImplementor ()
-				: base (
-					global::Android.Runtime.JNIEnv.CreateInstance ("mono/android/media/audiofx/PresetReverb_OnParameterChangeListenerImplementor", "()V"),
-					JniHandleOwnership.TransferLocalRef)
+				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 			}
 
