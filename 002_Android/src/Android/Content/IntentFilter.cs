@@ -142,7 +142,7 @@ namespace Android.Content {
 			// builds the Java type mapped to MyFilter with the same ()V signature.
 			if (GetType () != typeof (IntentFilter)) {
 				SetHandle (
-						JNIEnv.CreateInstance (GetType (), "()V", null),
+						JNIEnv.CreateInstance (GetType (), "()V"),
 						JniHandleOwnership.TransferLocalRef);
 				// Returning here skips the plain-IntentFilter path below, which would otherwise
 				// overwrite the handle just set.
@@ -1062,7 +1062,7 @@ namespace Android.Content {
 				// CreateInstance rather than the plain nested class.
 				if (GetType () != typeof (MalformedMimeTypeException)) {
 					SetHandle (
-							JNIEnv.CreateInstance (GetType (), "()V", null),
+							JNIEnv.CreateInstance (GetType (), "()V"),
 							JniHandleOwnership.TransferLocalRef);
 					return;
 				}

@@ -12,6 +12,40 @@ using Android.Runtime;
 
 namespace Android.Opengl {
 	public partial class GLES20 : global::Java.Lang.Object {
+		static IntPtr id_glGetFloatv_ILjava_nio_FloatBuffer_;
+		static IntPtr id_glGetFramebufferAttachmentParameteriv_IIIarrayII;
+		static IntPtr id_glGetFramebufferAttachmentParameteriv_IIILjava_nio_IntBuffer_;
+		static IntPtr id_glGetIntegerv_IarrayII;
+		static IntPtr id_glGetIntegerv_ILjava_nio_IntBuffer_;
+		static IntPtr id_glGetProgramInfoLog_I;
+		static IntPtr id_glGetProgramiv_IIarrayII;
+		static IntPtr id_glGetProgramiv_IILjava_nio_IntBuffer_;
+		static IntPtr id_glGetRenderbufferParameteriv_IIarrayII;
+		static IntPtr id_glGetRenderbufferParameteriv_IILjava_nio_IntBuffer_;
+		static IntPtr id_glGetShaderInfoLog_I;
+		static IntPtr id_glGetShaderiv_IIarrayII;
+		static IntPtr id_glGetShaderiv_IILjava_nio_IntBuffer_;
+		static IntPtr id_glGetShaderPrecisionFormat_IIarrayIIarrayII;
+		static IntPtr id_glGetShaderPrecisionFormat_IILjava_nio_IntBuffer_Ljava_nio_IntBuffer_;
+		static IntPtr id_glGetShaderSource_IIarrayIIarrayBI;
+		static IntPtr id_glGetShaderSource_IILjava_nio_IntBuffer_B;
+		static IntPtr id_glGetString_I;
+		static IntPtr id_glGetTexParameterfv_IIarrayFI;
+		static IntPtr id_glGetTexParameterfv_IILjava_nio_FloatBuffer_;
+		static IntPtr id_glGetTexParameteriv_IIarrayII;
+		static IntPtr id_glGetTexParameteriv_IILjava_nio_IntBuffer_;
+		static IntPtr id_glGetUniformfv_IIarrayFI;
+		static IntPtr id_glGetUniformfv_IILjava_nio_FloatBuffer_;
+		static IntPtr id_glGetUniformiv_IIarrayII;
+		static IntPtr id_glGetUniformiv_IILjava_nio_IntBuffer_;
+		static IntPtr id_glGetUniformLocation_ILjava_lang_String_;
+		static IntPtr id_glGetVertexAttribfv_IIarrayFI;
+		static IntPtr id_glGetVertexAttribfv_IILjava_nio_FloatBuffer_;
+		static IntPtr id_glGetVertexAttribiv_IIarrayII;
+		static IntPtr id_glGetVertexAttribiv_IILjava_nio_IntBuffer_;
+		static IntPtr id_glHint_II;
+		static IntPtr id_glIsBuffer_I;
+
 		// Metadata.xml XPath method reference: path="/android-api/package[@name='android.opengl']/class[@name='GLES20']/method[@name='glGetFloatv']"
 		[Register ("glGetFloatv", "(ILjava/nio/FloatBuffer;)V", "")]
 		public static unsafe void GlGetFloatv (int pname, global::Java.Nio.FloatBuffer? @params)

@@ -10,6 +10,51 @@ namespace Android.Opengl
 	/// </summary>
 	public unsafe partial class GLES20 : Java.Lang.Object
 	{
+		static IntPtr id_ctor;
+		internal static IntPtr java_class_handle;
+		static IntPtr id_glActiveTexture_I;
+		static IntPtr id_glAttachShader_II;
+		static IntPtr id_glBindAttribLocation_IILjava_lang_String_;
+		static IntPtr id_glBindBuffer_II;
+		static IntPtr id_glBindFramebuffer_II;
+		static IntPtr id_glBindRenderbuffer_II;
+		static IntPtr id_glBindTexture_II;
+		static IntPtr id_glBlendColor_FFFF;
+		static IntPtr id_glBlendEquation_I;
+		static IntPtr id_glBlendEquationSeparate_II;
+		static IntPtr id_glBlendFunc_II;
+		static IntPtr id_glBlendFuncSeparate_IIII;
+		static IntPtr id_glBufferData_IILjava_nio_Buffer_I;
+		static IntPtr id_glBufferSubData_IIILjava_nio_Buffer_;
+		static IntPtr id_glCheckFramebufferStatus_I;
+		static IntPtr id_glClear_I;
+		static IntPtr id_glClearColor_FFFF;
+		static IntPtr id_glClearDepthf_F;
+		static IntPtr id_glClearStencil_I;
+		static IntPtr id_glColorMask_ZZZZ;
+		static IntPtr id_glCompileShader_I;
+		static IntPtr id_glCompressedTexImage2D_IIIIIIILjava_nio_Buffer_;
+		static IntPtr id_glCompressedTexSubImage2D_IIIIIIIILjava_nio_Buffer_;
+		static IntPtr id_glCopyTexImage2D_IIIIIIII;
+		static IntPtr id_glCopyTexSubImage2D_IIIIIIII;
+		static IntPtr id_glCreateProgram;
+		static IntPtr id_glCreateShader_I;
+		static IntPtr id_glCullFace_I;
+		static IntPtr id_glDeleteBuffers_IarrayII;
+		static IntPtr id_glDeleteBuffers_ILjava_nio_IntBuffer_;
+		static IntPtr id_glDeleteFramebuffers_IarrayII;
+		static IntPtr id_glDeleteFramebuffers_ILjava_nio_IntBuffer_;
+		static IntPtr id_glDeleteProgram_I;
+		static IntPtr id_glDeleteRenderbuffers_IarrayII;
+		static IntPtr id_glDeleteRenderbuffers_ILjava_nio_IntBuffer_;
+		static IntPtr id_glDeleteShader_I;
+		static IntPtr id_glDeleteTextures_IarrayII;
+		static IntPtr id_glDeleteTextures_ILjava_nio_IntBuffer_;
+		static IntPtr id_glDepthFunc_I;
+		static IntPtr id_glDepthMask_Z;
+		static IntPtr id_glDepthRangef_FF;
+		static IntPtr id_glDetachShader_II;
+
 		/// <summary>
 		/// Used by the runtime to wrap an existing Java object; the transfer mode decides whether
 		/// this wrapper takes over the JNI reference or leaves it with the caller.

@@ -4,14 +4,9 @@ using System;
 using Javax.Security.Auth;
 using Javax.Security.Auth.Callback;
 using Javax.Crypto;
-using Javax.Crypto.Spec;
 using Java.Security.Interfaces;
 using Java.Security.Spec;
-using Org.Xml.Sax;
-using Java.Text;
 using Java.Security.Acl;
-using Javax.Xml.Parsers;
-using Javax.Security.Cert;
 using Java.IO;
 using Java.Math;
 

@@ -19,6 +19,34 @@ namespace Java.Security {
 		}
 
 		protected Permission (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static IntPtr id_getActions;
+		public virtual string Actions {
+			[Register ("getActions", "()Ljava/lang/String;", "GetGetActionsHandler")]
+			get {
+				if (id_getActions == IntPtr.Zero)
+					id_getActions = JNIEnv.GetMethodID (class_ref, "getActions", "()Ljava/lang/String;");
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getActions), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static IntPtr id_equals_Ljava_lang_Object_;
+		[Register ("equals", "(Ljava/lang/Object;)Z", "GetEquals_Ljava_lang_Object_Handler")]
+		public virtual bool Equals (Java.Lang.Object obj)
+		{
+			if (id_equals_Ljava_lang_Object_ == IntPtr.Zero)
+				id_equals_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "equals", "(Ljava/lang/Object;)Z");
+			return JNIEnv.CallBooleanMethod (Handle, id_equals_Ljava_lang_Object_, new JValue (obj));
+		}
+
+		static IntPtr id_implies_Ljava_security_Permission_;
+		[Register ("implies", "(Ljava/security/Permission;)Z", "GetImplies_Ljava_security_Permission_Handler")]
+		public virtual bool Implies (Permission permission)
+		{
+			if (id_implies_Ljava_security_Permission_ == IntPtr.Zero)
+				id_implies_Ljava_security_Permission_ = JNIEnv.GetMethodID (class_ref, "implies", "(Ljava/security/Permission;)Z");
+			return JNIEnv.CallBooleanMethod (Handle, id_implies_Ljava_security_Permission_, new JValue (permission));
+		}
 	}
 
 	[Register ("java/security/Permission", DoNotGenerateAcw=true)]

@@ -15,6 +15,54 @@ using System.Runtime.CompilerServices;
 using Android.Runtime;
 
 namespace Javax.Crypto {
+	// The engineInit members of KeyAgreementSpi take a SecureRandom, so they stand here beside
+	// the invoker that overrides them.
+	public abstract partial class KeyAgreementSpi {
+
+		static Delegate cb_engineInit_Ljava_security_Key_Ljava_security_SecureRandom_;
+#pragma warning disable 0169
+		static Delegate GetEngineInit_Ljava_security_Key_Ljava_security_SecureRandom_Handler ()
+		{
+			if (cb_engineInit_Ljava_security_Key_Ljava_security_SecureRandom_ == null)
+				cb_engineInit_Ljava_security_Key_Ljava_security_SecureRandom_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr>) n_EngineInit_Ljava_security_Key_Ljava_security_SecureRandom_);
+			return cb_engineInit_Ljava_security_Key_Ljava_security_SecureRandom_;
+		}
+
+		static void n_EngineInit_Ljava_security_Key_Ljava_security_SecureRandom_ (IntPtr jnienv, IntPtr native__this, IntPtr native_key, IntPtr native_random)
+		{
+			global::Javax.Crypto.KeyAgreementSpi __this = global::Java.Lang.Object.GetObject<global::Javax.Crypto.KeyAgreementSpi> (native__this, JniHandleOwnership.DoNotTransfer);
+			global::Java.Security.IKey key = global::Java.Lang.Object.GetObject<global::Java.Security.IKey> (native_key, JniHandleOwnership.DoNotTransfer);
+			global::Java.Security.SecureRandom random = global::Java.Lang.Object.GetObject<global::Java.Security.SecureRandom> (native_random, JniHandleOwnership.DoNotTransfer);
+			__this.EngineInit (key, random);
+		}
+#pragma warning restore 0169
+
+		[Register ("engineInit", "(Ljava/security/Key;Ljava/security/SecureRandom;)V", "GetEngineInit_Ljava_security_Key_Ljava_security_SecureRandom_Handler")]
+		protected abstract void EngineInit (global::Java.Security.IKey key, global::Java.Security.SecureRandom random);
+
+		static Delegate cb_engineInit_Ljava_security_Key_Ljava_security_spec_AlgorithmParameterSpec_Ljava_security_SecureRandom_;
+#pragma warning disable 0169
+		static Delegate GetEngineInit_Ljava_security_Key_Ljava_security_spec_AlgorithmParameterSpec_Ljava_security_SecureRandom_Handler ()
+		{
+			if (cb_engineInit_Ljava_security_Key_Ljava_security_spec_AlgorithmParameterSpec_Ljava_security_SecureRandom_ == null)
+				cb_engineInit_Ljava_security_Key_Ljava_security_spec_AlgorithmParameterSpec_Ljava_security_SecureRandom_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>) n_EngineInit_Ljava_security_Key_Ljava_security_spec_AlgorithmParameterSpec_Ljava_security_SecureRandom_);
+			return cb_engineInit_Ljava_security_Key_Ljava_security_spec_AlgorithmParameterSpec_Ljava_security_SecureRandom_;
+		}
+
+		static void n_EngineInit_Ljava_security_Key_Ljava_security_spec_AlgorithmParameterSpec_Ljava_security_SecureRandom_ (IntPtr jnienv, IntPtr native__this, IntPtr native_key, IntPtr native__params, IntPtr native_random)
+		{
+			global::Javax.Crypto.KeyAgreementSpi __this = global::Java.Lang.Object.GetObject<global::Javax.Crypto.KeyAgreementSpi> (native__this, JniHandleOwnership.DoNotTransfer);
+			global::Java.Security.IKey key = global::Java.Lang.Object.GetObject<global::Java.Security.IKey> (native_key, JniHandleOwnership.DoNotTransfer);
+			global::Java.Security.Spec.IAlgorithmParameterSpec @params = global::Java.Lang.Object.GetObject<global::Java.Security.Spec.IAlgorithmParameterSpec> (native__params, JniHandleOwnership.DoNotTransfer);
+			global::Java.Security.SecureRandom random = global::Java.Lang.Object.GetObject<global::Java.Security.SecureRandom> (native_random, JniHandleOwnership.DoNotTransfer);
+			__this.EngineInit (key, @params, random);
+		}
+#pragma warning restore 0169
+
+		[Register ("engineInit", "(Ljava/security/Key;Ljava/security/spec/AlgorithmParameterSpec;Ljava/security/SecureRandom;)V", "GetEngineInit_Ljava_security_Key_Ljava_security_spec_AlgorithmParameterSpec_Ljava_security_SecureRandom_Handler")]
+		protected abstract void EngineInit (global::Java.Security.IKey key, global::Java.Security.Spec.IAlgorithmParameterSpec @params, global::Java.Security.SecureRandom random);
+	}
+
 	/// <summary>
 	/// Concrete managed wrapper registered under the same Java name as KeyAgreementSpi, so a Java
 	/// key-agreement engine object can be handled as that abstract type; every override here just

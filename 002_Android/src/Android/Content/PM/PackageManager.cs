@@ -65,5 +65,8 @@ namespace Android.Content.PM {
 		[global::Android.Runtime.Register ("getApplicationEnabledSetting", "(Ljava/lang/String;)I", "GetGetApplicationEnabledSetting_Ljava_lang_String_Handler")]
 		[return: global::Android.Runtime.GeneratedEnum]
 		public abstract global::Android.Content.PM.ComponentEnabledState GetApplicationEnabledSetting (string packageName);
+
+		[global::Android.Runtime.Register ("getApplicationIcon", "(Landroid/content/pm/ApplicationInfo;)Landroid/graphics/drawable/Drawable;", "GetGetApplicationIcon_Landroid_content_pm_ApplicationInfo_Handler")]
+		public abstract global::Android.Graphics.Drawables.Drawable GetApplicationIcon (global::Android.Content.PM.ApplicationInfo info);
 	}
 }

@@ -781,5 +781,18 @@ namespace Javax.Microedition.Khronos.Opengles
 				JNIEnv.CopyArray (__params, native__params);
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_glLightModelfv_IarrayFI;
+		public unsafe void GlLightModelfv (int pname, float[] @params, int offset)
+		{
+			if (id_glLightModelfv_IarrayFI == IntPtr.Zero)
+				id_glLightModelfv_IarrayFI = JNIEnv.GetMethodID (class_ref, "glLightModelfv", "(I[FI)V");
+			IntPtr native_params = JNIEnv.NewArray (@params);
+			JNIEnv.CallVoidMethod (Handle, id_glLightModelfv_IarrayFI, new JValue (pname), new JValue (native_params), new JValue (offset));
+			if (@params != null) {
+				JNIEnv.CopyArray (native_params, @params);
+				JNIEnv.DeleteLocalRef (native_params);
+			}
+		}
 	}
 }

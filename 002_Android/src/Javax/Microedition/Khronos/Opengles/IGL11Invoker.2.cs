@@ -13,6 +13,53 @@ using Android.Runtime;
 namespace Javax.Microedition.Khronos.Opengles {
 	[global::Android.Runtime.Register ("javax/microedition/khronos/opengles/GL11", DoNotGenerateAcw=true)]
 	internal partial class IGL11Invoker : global::Java.Lang.Object, global::Javax.Microedition.Khronos.Opengles.IGL11 {
+#pragma warning disable 0169, 0649
+		static Delegate cb_glActiveTexture_I;
+		static Delegate cb_glAlphaFunc_IF;
+		static Delegate cb_glAlphaFuncx_II;
+		static Delegate cb_glBindTexture_II;
+		static Delegate cb_glBlendFunc_II;
+		static Delegate cb_glClearColor_FFFF;
+		static Delegate cb_glClearColorx_IIII;
+		static Delegate cb_glClearDepthf_F;
+		static Delegate cb_glClearDepthx_I;
+		static Delegate cb_glClearStencil_I;
+		static Delegate cb_glClear_I;
+		static Delegate cb_glClientActiveTexture_I;
+		static Delegate cb_glTexEnviv_IILjava_nio_IntBuffer_;
+		static Delegate cb_glTexEnviv_IIarrayII;
+		static Delegate cb_glTexParameterfv_IILjava_nio_FloatBuffer_;
+		static Delegate cb_glTexParameterfv_IIarrayFI;
+		static Delegate cb_glTexParameteri_III;
+		static Delegate cb_glTexParameteriv_IILjava_nio_IntBuffer_;
+		static Delegate cb_glTexParameteriv_IIarrayII;
+		static Delegate cb_glTexParameterxv_IILjava_nio_IntBuffer_;
+		static Delegate cb_glTexParameterxv_IIarrayII;
+		static Delegate cb_glVertexPointer_IIII;
+		static IntPtr id_glActiveTexture_I;
+		static IntPtr id_glAlphaFunc_IF;
+		static IntPtr id_glAlphaFuncx_II;
+		static IntPtr id_glBindTexture_II;
+		static IntPtr id_glBlendFunc_II;
+		static IntPtr id_glClearColor_FFFF;
+		static IntPtr id_glClearColorx_IIII;
+		static IntPtr id_glClearDepthf_F;
+		static IntPtr id_glClearDepthx_I;
+		static IntPtr id_glClearStencil_I;
+		static IntPtr id_glClear_I;
+		static IntPtr id_glTexEnvi_III;
+		static IntPtr id_glTexEnviv_IILjava_nio_IntBuffer_;
+		static IntPtr id_glTexEnviv_IIarrayII;
+		static IntPtr id_glTexParameterfv_IILjava_nio_FloatBuffer_;
+		static IntPtr id_glTexParameterfv_IIarrayFI;
+		static IntPtr id_glTexParameteri_III;
+		static IntPtr id_glTexParameteriv_IILjava_nio_IntBuffer_;
+		static IntPtr id_glTexParameteriv_IIarrayII;
+		static IntPtr id_glTexParameterxv_IILjava_nio_IntBuffer_;
+		static IntPtr id_glTexParameterxv_IIarrayII;
+		static IntPtr id_glVertexPointer_IIII;
+#pragma warning restore 0169, 0649
+
 		/// <summary>
 		/// The JNI signature "(III)V" means three int arguments and a void return. It must match
 		/// the Java method exactly, or the lookup fails on the first call.

@@ -13,6 +13,31 @@ using Android.Runtime;
 
 namespace Javax.Microedition.Khronos.Opengles {
 	internal partial class IGL11Invoker : global::Java.Lang.Object, IGL11 {
+#pragma warning disable 0169, 0649
+		static Delegate cb_glColor4f_FFFF;
+		static Delegate cb_glColor4x_IIII;
+		static Delegate cb_glColorMask_ZZZZ;
+		static Delegate cb_glColorPointer_IIILjava_nio_Buffer_;
+		static Delegate cb_glCompressedTexImage2D_IIIIIIILjava_nio_Buffer_;
+		static Delegate cb_glCompressedTexSubImage2D_IIIIIIIILjava_nio_Buffer_;
+		static Delegate cb_glCopyTexImage2D_IIIIIIII;
+		static Delegate cb_glCopyTexSubImage2D_IIIIIIII;
+		static Delegate cb_glCullFace_I;
+		static Delegate cb_glDeleteTextures_ILjava_nio_IntBuffer_;
+		static Delegate cb_glDeleteTextures_IarrayII;
+		static Delegate cb_glDepthFunc_I;
+		static Delegate cb_glDepthMask_Z;
+		static Delegate cb_glDepthRangef_FF;
+		static Delegate cb_glDepthRangex_II;
+		static Delegate cb_glDisableClientState_I;
+		static Delegate cb_glDisable_I;
+		static Delegate cb_glDrawArrays_III;
+		static Delegate cb_glDrawElements_IIILjava_nio_Buffer_;
+		static Delegate cb_glEnableClientState_I;
+		static Delegate cb_glEnable_I;
+		static Delegate cb_glFinish;
+#pragma warning restore 0169, 0649
+
 		/// <summary>
 		/// Stays IntPtr.Zero until the first GlClientActiveTexture call. After that, the stored
 		/// method ID is reused for every later call on this instance.

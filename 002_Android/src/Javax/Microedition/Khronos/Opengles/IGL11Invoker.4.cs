@@ -14,9 +14,54 @@ using JavaObject = Java.Lang.Object;
 using JniHandleOwnership = Android.Runtime.JniHandleOwnership;
 
 namespace Javax.Microedition.Khronos.Opengles {
-    [global::Android.Runtime.Register ("javax/microedition/khronos/opengles/GL11", DoNotGenerateAcw=true)]
     internal partial class IGL11Invoker : JavaObject, global::System.IDisposable, IJavaObject, IGL, IGL10, IGL11
     {
+#pragma warning disable 0169, 0649
+		static Delegate cb_glSampleCoverage_FZ;
+		static Delegate cb_glSampleCoveragex_IZ;
+		static Delegate cb_glScalef_FFF;
+		static Delegate cb_glScalex_III;
+		static Delegate cb_glScissor_IIII;
+		static Delegate cb_glShadeModel_I;
+		static Delegate cb_glStencilFunc_III;
+		static Delegate cb_glStencilMask_I;
+		static Delegate cb_glStencilOp_III;
+		static Delegate cb_glTexCoordPointer_IIILjava_nio_Buffer_;
+		static Delegate cb_glTexEnvf_IIF;
+		static Delegate cb_glTexEnvfv_IILjava_nio_FloatBuffer_;
+		static Delegate cb_glTexEnvfv_IIarrayFI;
+		static Delegate cb_glTexEnvx_III;
+		static Delegate cb_glTexEnvxv_IILjava_nio_IntBuffer_;
+		static Delegate cb_glTexEnvxv_IIarrayII;
+		static Delegate cb_glTexImage2D_IIIIIIIILjava_nio_Buffer_;
+		static Delegate cb_glTexParameterf_IIF;
+		static Delegate cb_glTexParameterx_III;
+		static Delegate cb_glTexSubImage2D_IIIIIIIILjava_nio_Buffer_;
+		static Delegate cb_glTranslatef_FFF;
+		static IntPtr id_glRotatex_IIII;
+		static IntPtr id_glSampleCoverage_FZ;
+		static IntPtr id_glSampleCoveragex_IZ;
+		static IntPtr id_glScalef_FFF;
+		static IntPtr id_glScalex_III;
+		static IntPtr id_glScissor_IIII;
+		static IntPtr id_glShadeModel_I;
+		static IntPtr id_glStencilFunc_III;
+		static IntPtr id_glStencilMask_I;
+		static IntPtr id_glStencilOp_III;
+		static IntPtr id_glTexCoordPointer_IIILjava_nio_Buffer_;
+		static IntPtr id_glTexEnvf_IIF;
+		static IntPtr id_glTexEnvfv_IILjava_nio_FloatBuffer_;
+		static IntPtr id_glTexEnvfv_IIarrayFI;
+		static IntPtr id_glTexEnvx_III;
+		static IntPtr id_glTexEnvxv_IILjava_nio_IntBuffer_;
+		static IntPtr id_glTexEnvxv_IIarrayII;
+		static IntPtr id_glTexImage2D_IIIIIIIILjava_nio_Buffer_;
+		static IntPtr id_glTexParameterf_IIF;
+		static IntPtr id_glTexParameterx_III;
+		static IntPtr id_glTexSubImage2D_IIIIIIIILjava_nio_Buffer_;
+		static IntPtr id_glTranslatef_FFF;
+#pragma warning restore 0169, 0649
+
 		/// <summary>
 		/// The x suffix marks OpenGL ES fixed-point arguments in 16.16 format, and this method
 		/// forwards them as raw ints without converting them. To rotate 90 degrees about the z

@@ -14,6 +14,48 @@ using Android.Runtime;
 namespace Javax.Microedition.Khronos.Opengles {
 
 	internal partial class IGL11Invoker : global::Java.Lang.Object, IGL11 {
+#pragma warning disable 0169, 0649
+		static Delegate cb_glGetTexEnvxv_IILjava_nio_IntBuffer_;
+		static Delegate cb_glGetTexParameterfv_IILjava_nio_FloatBuffer_;
+		static Delegate cb_glGetTexParameterfv_IIarrayFI;
+		static Delegate cb_glGetTexParameteriv_IILjava_nio_IntBuffer_;
+		static Delegate cb_glGetTexParameteriv_IIarrayII;
+		static Delegate cb_glGetTexParameterxv_IILjava_nio_IntBuffer_;
+		static Delegate cb_glGetTexParameterxv_IIarrayII;
+		static Delegate cb_glIsBuffer_I;
+		static Delegate cb_glIsEnabled_I;
+		static Delegate cb_glIsTexture_I;
+		static Delegate cb_glNormalPointer_III;
+		static Delegate cb_glPointParameterf_IF;
+		static Delegate cb_glPointParameterfv_ILjava_nio_FloatBuffer_;
+		static Delegate cb_glPointParameterfv_IarrayFI;
+		static Delegate cb_glPointParameterx_II;
+		static Delegate cb_glPointParameterxv_ILjava_nio_IntBuffer_;
+		static Delegate cb_glPointParameterxv_IarrayII;
+		static Delegate cb_glPointSizePointerOES_IILjava_nio_Buffer_;
+		static Delegate cb_glTexCoordPointer_IIII;
+		static Delegate cb_glTexEnvi_III;
+		static IntPtr id_glGetTexEnvxv_IILjava_nio_IntBuffer_;
+		static IntPtr id_glGetTexParameterfv_IILjava_nio_FloatBuffer_;
+		static IntPtr id_glGetTexParameterfv_IIarrayFI;
+		static IntPtr id_glGetTexParameteriv_IILjava_nio_IntBuffer_;
+		static IntPtr id_glGetTexParameteriv_IIarrayII;
+		static IntPtr id_glGetTexParameterxv_IILjava_nio_IntBuffer_;
+		static IntPtr id_glGetTexParameterxv_IIarrayII;
+		static IntPtr id_glIsBuffer_I;
+		static IntPtr id_glIsEnabled_I;
+		static IntPtr id_glIsTexture_I;
+		static IntPtr id_glNormalPointer_III;
+		static IntPtr id_glPointParameterf_IF;
+		static IntPtr id_glPointParameterfv_ILjava_nio_FloatBuffer_;
+		static IntPtr id_glPointParameterfv_IarrayFI;
+		static IntPtr id_glPointParameterx_II;
+		static IntPtr id_glPointParameterxv_ILjava_nio_IntBuffer_;
+		static IntPtr id_glPointParameterxv_IarrayII;
+		static IntPtr id_glPointSizePointerOES_IILjava_nio_Buffer_;
+		static IntPtr id_glTexCoordPointer_IIII;
+#pragma warning restore 0169, 0649
+
 
 		/// <summary>
 		/// Returns the delegate bound to the Java glGetTexEnvxv(int, int, IntBuffer) callback. The

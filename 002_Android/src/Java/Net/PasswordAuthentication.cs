@@ -1,0 +1,23 @@
+// java.net.PasswordAuthentication: the bound class.
+using System;
+using Android.Runtime;
+
+namespace Java.Net {
+	[Register ("java/net/PasswordAuthentication", DoNotGenerateAcw=true)]
+	public sealed partial class PasswordAuthentication : Java.Lang.Object {
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get { return JNIEnv.FindClass ("java/net/PasswordAuthentication", ref java_class_handle); }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override Type ThresholdType {
+			get { return typeof (PasswordAuthentication); }
+		}
+
+		protected PasswordAuthentication (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

@@ -1,0 +1,27 @@
+// java.util.Iterator: the bound interface and its invoker.
+using System;
+using Android.Runtime;
+
+namespace Java.Util {
+	[Register ("java/util/Iterator", "", "Java.Util.IIteratorInvoker")]
+	public partial interface IIterator : IJavaObject {
+	}
+
+	[Register ("java/util/Iterator", DoNotGenerateAcw=true)]
+	internal partial class IIteratorInvoker : Java.Lang.Object, IIterator {
+		internal static IntPtr java_class_ref;
+		internal static IntPtr class_ref {
+			get { return JNIEnv.FindClass ("java/util/Iterator", ref java_class_ref); }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override Type ThresholdType {
+			get { return typeof (IIteratorInvoker); }
+		}
+
+		public IIteratorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
+}

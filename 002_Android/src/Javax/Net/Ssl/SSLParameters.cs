@@ -1,0 +1,23 @@
+// javax.net.ssl.SSLParameters: the bound class.
+using System;
+using Android.Runtime;
+
+namespace Javax.Net.Ssl {
+	[Register ("javax/net/ssl/SSLParameters", DoNotGenerateAcw=true)]
+	public partial class SSLParameters : Java.Lang.Object {
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get { return JNIEnv.FindClass ("javax/net/ssl/SSLParameters", ref java_class_handle); }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override Type ThresholdType {
+			get { return typeof (SSLParameters); }
+		}
+
+		protected SSLParameters (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
