@@ -46,5 +46,44 @@ namespace Android.Tests.Security {
 			Assert.NotEmpty (found);
 			Assert.Null (Java.Security.Security.GetProviders ("MessageDigest.NoSuchDigest"));
 		}
+
+		[Fact]
+		public void GeneratedKeysAreMadeAndUsed ()
+		{
+			var generator = Javax.Crypto.KeyGenerator.GetInstance ("HmacSHA256");
+			Javax.Crypto.ISecretKey key = generator.GenerateKey ();
+			var mac = Javax.Crypto.Mac.GetInstance ("HmacSHA256");
+			mac.Init (key);
+			byte[] data = { 1, 2, 3 };
+			Assert.Equal (mac.DoFinal (data), mac.DoFinal (data));
+
+			var pairs = Java.Security.KeyPairGenerator.GetInstance ("RSA");
+			pairs.Initialize (1024);
+			Java.Security.KeyPair pair = pairs.GenerateKeyPair ();
+			Assert.Equal ("RSA", pair.Public.Algorithm);
+			Assert.Equal ("X.509", pair.Public.Format);
+			Assert.Equal ("PKCS#8", pair.Private.Format);
+		}
+
+		// The DER bytes go to Java through InputStreamAdapter; the JDK's certificate class arrives as the bound X509Certificate.
+		[Fact]
+		public void CertificateIsReadBackFromItsBytes ()
+		{
+			using var rsa = System.Security.Cryptography.RSA.Create (2048);
+			var request = new System.Security.Cryptography.X509Certificates.CertificateRequest ("CN=wa-test.example", rsa, System.Security.Cryptography.HashAlgorithmName.SHA256, System.Security.Cryptography.RSASignaturePadding.Pkcs1);
+			using var made = request.CreateSelfSigned (DateTimeOffset.Now, DateTimeOffset.Now.AddDays (1));
+			var factory = Java.Security.Cert.CertificateFactory.GetInstance ("X.509");
+			Assert.IsAssignableFrom<Java.Security.Cert.X509Certificate> (factory.GenerateCertificate (new System.IO.MemoryStream (made.RawData)));
+			Assert.ThrowsAny<Java.Security.GeneralSecurityException> (() => factory.GenerateCertificate (new System.IO.MemoryStream (new byte [] { 1, 2, 3 })));
+		}
+
+		[Fact]
+		public void SslContextIsObtainedAndMakesAnEngine ()
+		{
+			var context = Javax.Net.Ssl.SSLContext.GetInstance ("TLS");
+			context.Init (null, null, null);
+			Assert.Equal ("TLS", context.Protocol);
+			Assert.NotNull (context.CreateSSLEngine ("wa-test.example", 443));
+		}
 	}
 }
