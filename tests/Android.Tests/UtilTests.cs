@@ -25,5 +25,20 @@ namespace Android.Tests.Util {
 			Assert.Equal ("42", cookies [0].Value);
 			Assert.Throws<Java.Lang.IllegalArgumentException> (() => Java.Net.HttpCookie.Parse ("Set-Cookie: ; Path=/"));
 		}
+
+		// Properties are stored by Java into a managed stream (OutputStreamAdapter) and loaded back from it (InputStreamAdapter).
+		[Fact]
+		public void PropertiesStoreToAndLoadFromManagedStreams ()
+		{
+			var stored = new Java.Util.Properties ();
+			stored.SetProperty ("server", "wa-test.example:443");
+			var bytes = new System.IO.MemoryStream ();
+			stored.Store (bytes, "lookup");
+			Assert.Contains ("server=wa-test.example\\:443", System.Text.Encoding.ASCII.GetString (bytes.ToArray ()));
+			var loaded = new Java.Util.Properties ();
+			loaded.Load (new System.IO.MemoryStream (bytes.ToArray ()));
+			Assert.Equal ("wa-test.example:443", loaded.GetProperty ("server"));
+			Assert.Null (loaded.GetProperty ("missing"));
+		}
 	}
 }

@@ -21,6 +21,9 @@ namespace Java.IO {
 		[Register ("available", "()I", "GetAvailableHandler:Java.IO.IObjectInputInvoker, Mono.Android.dll")]
 		int Available ();
 
+		[Register ("close", "()V", "GetCloseHandler:Java.IO.IObjectInputInvoker, Mono.Android.dll")]
+		void Close ();
+
 		// Metadata.xml XPath method reference: path="/api/package[@name='java.io']/interface[@name='ObjectInput']/method[@name='read' and count(parameter)=0]"
 		[Register ("read", "()I", "GetReadHandler:Java.IO.IObjectInputInvoker, Mono.Android.dll")]
 		int Read ();
