@@ -40,5 +40,16 @@ namespace Android.Tests.Util {
 			Assert.Equal ("wa-test.example:443", loaded.GetProperty ("server"));
 			Assert.Null (loaded.GetProperty ("missing"));
 		}
+
+		// An address literal is parsed by the JDK (no lookup); the java.net.Inet4Address arrives as the bound InetAddress.
+		[Fact]
+		public void InetAddressIsParsedFromItsLiteral ()
+		{
+			var address = Java.Net.InetAddress.GetByName ("127.0.0.1");
+			Assert.True (address.IsLoopbackAddress);
+			Assert.Equal ("127.0.0.1", address.HostAddress);
+			Assert.Equal (new byte [] { 127, 0, 0, 1 }, address.GetAddress ());
+			Assert.ThrowsAny<Java.IO.IOException> (() => Java.Net.InetAddress.GetByAddress (new byte [] { 1, 2, 3 }));
+		}
 	}
 }
