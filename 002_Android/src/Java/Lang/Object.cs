@@ -95,6 +95,12 @@ namespace Java.Lang {
 			return JNIEnv.CallBooleanMethod (handle, id_equals, new JValue (other.Handle));
 		}
 
+		[Register ("equals", "(Ljava/lang/Object;)Z", "")]
+		public virtual bool Equals (Object obj)
+		{
+			return Equals ((object) obj);
+		}
+
 		public override int GetHashCode ()
 		{
 			if (handle == IntPtr.Zero)

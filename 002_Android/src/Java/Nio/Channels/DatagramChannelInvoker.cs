@@ -13,6 +13,11 @@ using Java.Interop;
 
 namespace Java.Nio.Channels
 {
+	public abstract partial class DatagramChannel {
+		[Register ("socket", "()Ljava/net/DatagramSocket;", "GetSocketHandler")]
+		public abstract Java.Net.DatagramSocket Socket ();
+	}
+
 
 	/// <summary>
 	/// The registration ties this managed type to the Java class name, and the attribute setting

@@ -10,6 +10,14 @@ using System;
 using Android.Runtime;
 
 namespace Java.Nio.Channels {
+	public abstract partial class FileChannel {
+		[Register ("lock", "(JJZ)Ljava/nio/channels/FileLock;", "GetLock_JJZHandler")]
+		public abstract global::Java.Nio.Channels.FileLock? Lock (long position, long size, bool shared);
+
+		[Register ("tryLock", "(JJZ)Ljava/nio/channels/FileLock;", "GetTryLock_JJZHandler")]
+		public abstract global::Java.Nio.Channels.FileLock? TryLock (long position, long size, bool shared);
+	}
+
 	// Metadata.xml XPath class reference: path="/api/package[@name='java.nio.channels']/class[@name='FileChannel']"
 	[Register ("java/nio/channels/FileChannel", DoNotGenerateAcw=true)]
 	internal class FileChannelInvoker : FileChannel {

@@ -3,6 +3,14 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Java.Nio.Charset {
+	public abstract partial class Charset {
+		[Register ("newDecoder", "()Ljava/nio/charset/CharsetDecoder;", "GetNewDecoderHandler")]
+		public abstract global::Java.Nio.Charset.CharsetDecoder NewDecoder ();
+
+		[Register ("newEncoder", "()Ljava/nio/charset/CharsetEncoder;", "GetNewEncoderHandler")]
+		public abstract global::Java.Nio.Charset.CharsetEncoder NewEncoder ();
+	}
+
 	/// <summary>
 	/// No Java callable wrapper is generated; this type only wraps charset instances that already
 	/// exist in Java.
