@@ -11,6 +11,16 @@ namespace Android.Tests.Runtime {
 			Assert.Equal ("héllo ✓ wörld", s.ToString ());
 		}
 
+		// Appends go through the bound StringBuilder and its AbstractStringBuilder invoker; the text comes back as a string.
+		[Fact]
+		public void StringBuilderAppendsAndReturnsTheString ()
+		{
+			var builder = new Java.Lang.StringBuilder ();
+			builder.Append ("wa-").Append ('✓');
+			builder.Append (new Java.Lang.String ("xserverx"), 1, 7);
+			Assert.Equal ("wa-✓server", builder.ToString ());
+		}
+
 		[Fact]
 		public void JavaExceptionArrivesAsNearestBoundType ()
 		{
