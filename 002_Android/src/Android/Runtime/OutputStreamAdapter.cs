@@ -1,6 +1,6 @@
 // A managed Stream handed to Java as an OutputStream, and a Java OutputStream written as a managed Stream.
-// The Java half of the adapter is a small java.io.OutputStream subclass defined in the VM on first use;
-// its native write/flush/close methods come back here and go to the managed stream.
+// The Java half of the adapter is a java.io.OutputStream subclass defined in the VM on first use
+// (NativeClass); its native write/flush/close methods come back here and go to the managed stream.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -20,8 +20,7 @@ namespace Android.Runtime {
 				return IntPtr.Zero;
 			lock (streams) {
 				if (class_ref == IntPtr.Zero) {
-					class_ref = JNIEnv.DefineClass (ClassName, ClassFile ());
-					JNIEnv.RegisterNatives (class_ref, new (string, string, IntPtr) [] {
+					class_ref = NativeClass.Define (ClassName, "java/io/OutputStream", new string [0], new (string, string, IntPtr) [] {
 						("write", "(I)V", (IntPtr) (delegate* unmanaged<IntPtr, IntPtr, int, void>) &WriteByte),
 						("write", "([BII)V", (IntPtr) (delegate* unmanaged<IntPtr, IntPtr, IntPtr, int, int, void>) &Write),
 						("flush", "()V", (IntPtr) (delegate* unmanaged<IntPtr, IntPtr, void>) &Flush),
@@ -80,48 +79,6 @@ namespace Android.Runtime {
 			}
 			s.Dispose ();
 		});
-
-		// The class file of: public class ClassName extends java.io.OutputStream { public int id;
-		// public ClassName () { super (); } public native void write (int); public native void write (byte[], int, int);
-		// public native void flush (); public native void close (); }
-		static byte[] ClassFile ()
-		{
-			var m = new MemoryStream ();
-			var w = new BinaryWriter (m);
-			void U2 (int v) { w.Write ((byte) (v >> 8)); w.Write ((byte) v); }
-			void U4 (int v) { U2 (v >> 16); U2 (v); }
-			void Utf8 (string s) { byte[] b = Encoding.UTF8.GetBytes (s); w.Write ((byte) 1); U2 (b.Length); w.Write (b); }
-			U4 (unchecked ((int) 0xCAFEBABE)); U2 (0); U2 (52);
-			U2 (17);                                     // constant pool count
-			Utf8 (ClassName);                            // 1
-			w.Write ((byte) 7); U2 (1);                  // 2 this class
-			Utf8 ("java/io/OutputStream");               // 3
-			w.Write ((byte) 7); U2 (3);                  // 4 super class
-			Utf8 ("<init>");                             // 5
-			Utf8 ("()V");                                // 6
-			w.Write ((byte) 12); U2 (5); U2 (6);         // 7 <init>:()V
-			w.Write ((byte) 10); U2 (4); U2 (7);         // 8 OutputStream.<init>
-			Utf8 ("Code");                               // 9
-			Utf8 ("write");                              // 10
-			Utf8 ("(I)V");                               // 11
-			Utf8 ("([BII)V");                            // 12
-			Utf8 ("flush");                              // 13
-			Utf8 ("close");                              // 14
-			Utf8 ("id");                                 // 15
-			Utf8 ("I");                                  // 16
-			U2 (0x21); U2 (2); U2 (4); U2 (0);           // public super, this, super, no interfaces
-			U2 (1); U2 (0x01); U2 (15); U2 (16); U2 (0); // public int id
-			U2 (5);
-			U2 (0x01); U2 (5); U2 (6); U2 (1);           // public <init>()V with Code
-			U2 (9); U4 (17); U2 (1); U2 (1); U4 (5);
-			w.Write (new byte [] { 0x2A, 0xB7, 0x00, 0x08, 0xB1 }); // aload_0; invokespecial #8; return
-			U2 (0); U2 (0);
-			foreach (var (name, desc) in new [] { (10, 11), (10, 12), (13, 6), (14, 6) }) {
-				U2 (0x0101); U2 (name); U2 (desc); U2 (0); // public native
-			}
-			U2 (0);
-			return m.ToArray ();
-		}
 	}
 
 	public class OutputStreamInvoker : Stream {

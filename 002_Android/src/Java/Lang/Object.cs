@@ -95,6 +95,11 @@ namespace Java.Lang {
 			return JNIEnv.CallBooleanMethod (handle, id_equals, new JValue (other.Handle));
 		}
 
+		public static implicit operator Object (string value)
+		{
+			return value == null ? null : new Java.Lang.String (value);
+		}
+
 		[Register ("equals", "(Ljava/lang/Object;)Z", "")]
 		public virtual bool Equals (Object obj)
 		{

@@ -5,6 +5,8 @@ using Android.Runtime;
 namespace Java.Util {
 	[Register ("java/util/Iterator", "", "Java.Util.IIteratorInvoker")]
 	public partial interface IIterator : IJavaObject {
+		[Register ("next", "()Ljava/lang/Object;", "GetNextHandler:Java.Util.IIteratorInvoker")]
+		Java.Lang.Object Next ();
 	}
 
 	[Register ("java/util/Iterator", DoNotGenerateAcw=true)]
@@ -23,5 +25,13 @@ namespace Java.Util {
 		}
 
 		public IIteratorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		static IntPtr id_next;
+		public Java.Lang.Object Next ()
+		{
+			if (id_next == IntPtr.Zero)
+				id_next = JNIEnv.GetMethodID (class_ref, "next", "()Ljava/lang/Object;");
+			return Java.Lang.Object.GetObject<Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_next), JniHandleOwnership.TransferLocalRef);
+		}
 	}
 }

@@ -1,0 +1,23 @@
+// android.webkit.PluginList: the bound class.
+using System;
+using Android.Runtime;
+
+namespace Android.Webkit {
+	[Register ("android/webkit/PluginList", DoNotGenerateAcw=true)]
+	public partial class PluginList : Java.Lang.Object {
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get { return JNIEnv.FindClass ("android/webkit/PluginList", ref java_class_handle); }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override Type ThresholdType {
+			get { return typeof (PluginList); }
+		}
+
+		protected PluginList (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
