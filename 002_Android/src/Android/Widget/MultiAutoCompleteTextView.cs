@@ -14,7 +14,6 @@ using Android.Views;
 using Android.Util;
 using Android.Content.Res;
 using Android.Graphics;
-using Android.Locations;
 using Android.Content;
 using Android.Database;
 using Android.OS;
