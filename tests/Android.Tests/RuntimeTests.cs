@@ -63,5 +63,25 @@ namespace Android.Tests.JavaIO {
 			Assert.Equal ("second", reader.ReadLine ());
 			Assert.Null (reader.ReadLine ());
 		}
+
+		class Chars : Java.IO.CharArrayReader {
+			public Chars (string text) : base (text.ToCharArray ()) {}
+			public System.Collections.Generic.IList<char> Buffer => Buf;
+		}
+
+		// The protected buf field arrives as a JavaArray: a write goes to the Java array the reader reads,
+		// and the list keeps the array's fixed length.
+		[Fact]
+		public void CharArrayReaderBufferWritesThroughToJava ()
+		{
+			var reader = new Chars ("abc");
+			reader.Buffer [1] = 'x';
+			var read = new char [3];
+			Assert.Equal (3, reader.Read (read, 0, 3));
+			Assert.Equal ("axc", new string (read));
+			Assert.Equal (3, reader.Buffer.Count);
+			Assert.Throws<ArgumentOutOfRangeException> (() => reader.Buffer [3]);
+			Assert.Throws<NotSupportedException> (() => reader.Buffer.Add ('d'));
+		}
 	}
 }
