@@ -39,6 +39,9 @@ namespace Android.Tests.Util {
 			loaded.Load (new System.IO.MemoryStream (bytes.ToArray ()));
 			Assert.Equal ("wa-test.example:443", loaded.GetProperty ("server"));
 			Assert.Null (loaded.GetProperty ("missing"));
+			// A managed stream that refuses the write fails the Java store with java.io.IOException.
+			var e = Assert.ThrowsAny<Java.IO.IOException> (() => stored.Store (new System.IO.MemoryStream (new byte [0], false), null));
+			Assert.Contains ("not", e.Message);
 		}
 
 		// An address literal is parsed by the JDK (no lookup); the java.net.Inet4Address arrives as the bound InetAddress.
