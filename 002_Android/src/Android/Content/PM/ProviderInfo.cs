@@ -165,9 +165,11 @@ namespace Android.Content.PM
 			get {
 				if (pathPermissions_jfieldId == IntPtr.Zero)
 					pathPermissions_jfieldId = JNIEnv.GetFieldID (class_ref, "pathPermissions", "[Landroid/content/pm/PathPermission;");
-				// Each get allocates a new JavaArray wrapper around the current Java array and
-				// gives it the local reference, so two reads return two distinct list objects.
-				return new global::Android.Runtime.JavaArray<global::Android.Content.PM.PathPermission> (JNIEnv.GetObjectField (Handle, pathPermissions_jfieldId), JniHandleOwnership.TransferLocalRef);
+				// Each get of a non-null field allocates a new JavaArray wrapper around the current
+				// Java array and gives it the local reference, so two such reads return two distinct
+				// list objects; a null field yields null.
+				IntPtr __v = JNIEnv.GetObjectField (Handle, pathPermissions_jfieldId);
+				return __v == IntPtr.Zero ? null : new global::Android.Runtime.JavaArray<global::Android.Content.PM.PathPermission> (__v, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -201,7 +203,8 @@ namespace Android.Content.PM
 					uriPermissionPatterns_jfieldId = JNIEnv.GetFieldID (class_ref, "uriPermissionPatterns", "[Landroid/os/PatternMatcher;");
 				// Same pattern as PathPermissions: a fresh JavaArray wrapper per read, which owns
 				// the local reference to the Java array.
-				return new global::Android.Runtime.JavaArray<global::Android.OS.PatternMatcher> (JNIEnv.GetObjectField (Handle, uriPermissionPatterns_jfieldId), JniHandleOwnership.TransferLocalRef);
+				IntPtr __v = JNIEnv.GetObjectField (Handle, uriPermissionPatterns_jfieldId);
+				return __v == IntPtr.Zero ? null : new global::Android.Runtime.JavaArray<global::Android.OS.PatternMatcher> (__v, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
