@@ -652,28 +652,30 @@ namespace Android.Graphics {
 			// two-element float[] referenced by native_intervals. That local reference must
 			// outlive both creation paths below.
 			IntPtr native_intervals = JNIEnv.NewArray (intervals);
-			JValue[] __args = new JValue [2];
-			__args [0] = new JValue (native_intervals);
-			__args [1] = new JValue (phase);
+			try {
+				JValue[] __args = new JValue [2];
+				__args [0] = new JValue (native_intervals);
+				__args [1] = new JValue (phase);
 
-			// Unlike the other constructors, this branch uses else instead of return, so both
-			// paths reach the array handling after the if.
-			if (GetType () != typeof (DashPathEffect)) {
-				SetHandle (JNIEnv.CreateInstance (GetType (), "([FF)V", __args),
-						JniHandleOwnership.TransferLocalRef);
-			} else {
-				if (id_ctor_arrayFF == IntPtr.Zero)
-					id_ctor_arrayFF = JNIEnv.GetMethodID (class_ref, "<init>", "([FF)V");
-				SetHandle (JNIEnv.NewObject (class_ref, id_ctor_arrayFF, __args),
-						JniHandleOwnership.TransferLocalRef);
-			}
-
-			// After construction, CopyArray writes the Java array's contents back into intervals,
-			// and then the local reference is deleted. Both steps are skipped when intervals is
-			// null.
-			if (intervals != null) {
-				JNIEnv.CopyArray (native_intervals, intervals);
-				JNIEnv.DeleteLocalRef (native_intervals);
+				// Unlike the other constructors, this branch uses else instead of return, so both
+				// paths reach the array handling after the if.
+				if (GetType () != typeof (DashPathEffect)) {
+					SetHandle (JNIEnv.CreateInstance (GetType (), "([FF)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+				} else {
+					if (id_ctor_arrayFF == IntPtr.Zero)
+						id_ctor_arrayFF = JNIEnv.GetMethodID (class_ref, "<init>", "([FF)V");
+					SetHandle (JNIEnv.NewObject (class_ref, id_ctor_arrayFF, __args),
+							JniHandleOwnership.TransferLocalRef);
+				}
+			} finally {
+				// After construction, CopyArray writes the Java array's contents back into intervals,
+				// and then the local reference is deleted. Both steps are skipped when intervals is
+				// null.
+				if (intervals != null) {
+					JNIEnv.CopyArray (native_intervals, intervals);
+					JNIEnv.DeleteLocalRef (native_intervals);
+				}
 			}
 		}
 	}
