@@ -79,22 +79,28 @@ namespace Android.Net {
 			// deletes it after construction.
 			IntPtr native_name = JNIEnv.NewString (name);
 			if (GetType () != typeof (LocalServerSocket)) {
-				SetHandle (
-						global::Android.Runtime.JNIEnv.CreateInstance (GetType (), "(Ljava/lang/String;)V", new JValue [] { new JValue (native_name) }),
-						JniHandleOwnership.TransferLocalRef);
-				// The constructor has already used the string, so the local reference is freed
-				// here to stop local references piling up.
-				JNIEnv.DeleteLocalRef (native_name);
+				try {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.CreateInstance (GetType (), "(Ljava/lang/String;)V", new JValue [] { new JValue (native_name) }),
+							JniHandleOwnership.TransferLocalRef);
+				} finally {
+					// The constructor has already used the string, so the local reference is freed
+					// here to stop local references piling up.
+					JNIEnv.DeleteLocalRef (native_name);
+				}
 				return;
 			}
 
 			if (id_ctor_Ljava_lang_String_ == IntPtr.Zero)
 				id_ctor_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Ljava/lang/String;)V");
-			SetHandle (
-					global::Android.Runtime.JNIEnv.NewObject (class_ref, id_ctor_Ljava_lang_String_, new JValue [] { new JValue (native_name) }),
-					JniHandleOwnership.TransferLocalRef);
-			// Frees the temporary name string once the Java socket holds its own reference.
-			JNIEnv.DeleteLocalRef (native_name);
+			try {
+				SetHandle (
+						global::Android.Runtime.JNIEnv.NewObject (class_ref, id_ctor_Ljava_lang_String_, new JValue [] { new JValue (native_name) }),
+						JniHandleOwnership.TransferLocalRef);
+			} finally {
+				// Frees the temporary name string once the Java socket holds its own reference.
+				JNIEnv.DeleteLocalRef (native_name);
+			}
 		}
 
 		static Delegate cb_getFileDescriptor;
