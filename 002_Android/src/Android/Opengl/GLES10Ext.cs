@@ -70,16 +70,18 @@ namespace Android.Opengl {
 			IntPtr native_exponent = JNIEnv.NewArray (exponent);
 			// The offsets are passed unchanged and index into the Java copies, which hold the same
 			// elements as the managed arrays.
-			int __ret = JNIEnv.CallStaticIntMethod  (class_ref, id_glQueryMatrixxOES_arrayIIarrayII, new JValue (native_mantissa), new JValue (mantissaOffset), new JValue (native_exponent), new JValue (exponentOffset));
-			if (mantissa != null) {
-				JNIEnv.CopyArray (native_mantissa, mantissa);
-				JNIEnv.DeleteLocalRef (native_mantissa);
+			try {
+				return JNIEnv.CallStaticIntMethod  (class_ref, id_glQueryMatrixxOES_arrayIIarrayII, new JValue (native_mantissa), new JValue (mantissaOffset), new JValue (native_exponent), new JValue (exponentOffset));
+			} finally {
+				if (mantissa != null) {
+					JNIEnv.CopyArray (native_mantissa, mantissa);
+					JNIEnv.DeleteLocalRef (native_mantissa);
+				}
+				if (exponent != null) {
+					JNIEnv.CopyArray (native_exponent, exponent);
+					JNIEnv.DeleteLocalRef (native_exponent);
+				}
 			}
-			if (exponent != null) {
-				JNIEnv.CopyArray (native_exponent, exponent);
-				JNIEnv.DeleteLocalRef (native_exponent);
-			}
-			return __ret;
 		}
 
 		static IntPtr id_glQueryMatrixxOES_Ljava_nio_IntBuffer_Ljava_nio_IntBuffer_;
