@@ -71,7 +71,7 @@ namespace Android.Test
         public override unsafe global::Java.Lang.Class AnnotationType ()
         {
             if (id_annotationType == IntPtr.Zero)
-                id_annotationType = JNIEnv.GetMethodID (Java.Lang.Object.class_ref, "annotationType", "()Ljava/lang/Class;");
+                id_annotationType = JNIEnv.GetMethodID (JNIEnv.FindClass ("android/test/FlakyTest"), "annotationType", "()Ljava/lang/Class;");
             // The returned local reference is handed to the managed Class wrapper, which takes
             // ownership of it.
             return global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (JNIEnv.CallObjectMethod  (Handle, id_annotationType), JniHandleOwnership.TransferLocalRef);
