@@ -58,6 +58,7 @@ namespace Android.Test {
 			get { return typeof (UiThreadTestInvoker); }
 		}
 
+		static IntPtr java_class_ref = JNIEnv.FindClass ("android/test/UiThreadTest");
 		static IntPtr id_annotationType;
 		// Metadata.xml XPath method reference: path="/api/package[@name='android.test']/class[@name='UiThreadTest']/method[@name='annotationType' and count(parameter)=0]"
 		[Register ("annotationType", "()Ljava/lang/Class;", "GetAnnotationTypeHandler")]
@@ -65,7 +66,7 @@ namespace Android.Test {
 		{
 			// The method ID is resolved once and then cached in the static field.
 			if (id_annotationType == IntPtr.Zero)
-				id_annotationType = JNIEnv.GetMethodID (Java.Lang.Object.class_ref, "annotationType", "()Ljava/lang/Class;");
+				id_annotationType = JNIEnv.GetMethodID (java_class_ref, "annotationType", "()Ljava/lang/Class;");
 			// TransferLocalRef gives the returned Class reference to the new wrapper.
 			return global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (JNIEnv.CallObjectMethod  (Handle, id_annotationType), JniHandleOwnership.TransferLocalRef);
 		}
