@@ -203,17 +203,20 @@ namespace Android.Text {
 			// bytes go across as well and Java overwrites only what it writes.
 			IntPtr native_src = JNIEnv.NewArray (src);
 			IntPtr native_dest = JNIEnv.NewArray (dest);
-			JNIEnv.CallStaticVoidMethod (class_ref, id_getDirectionalities_arrayCarrayBI, new JValue (native_src), new JValue (native_dest), new JValue (count));
-			// Copy-back runs for src as well as dest. Each array is copied before its local
-			// reference is deleted, because the handle is invalid after deletion. A null managed
-			// array skips both steps.
-			if (src != null) {
-				JNIEnv.CopyArray (native_src, src);
-				JNIEnv.DeleteLocalRef (native_src);
-			}
-			if (dest != null) {
-				JNIEnv.CopyArray (native_dest, dest);
-				JNIEnv.DeleteLocalRef (native_dest);
+			try {
+				JNIEnv.CallStaticVoidMethod (class_ref, id_getDirectionalities_arrayCarrayBI, new JValue (native_src), new JValue (native_dest), new JValue (count));
+			} finally {
+				// Copy-back runs for src as well as dest. Each array is copied before its local
+				// reference is deleted, because the handle is invalid after deletion. A null managed
+				// array skips both steps.
+				if (src != null) {
+					JNIEnv.CopyArray (native_src, src);
+					JNIEnv.DeleteLocalRef (native_src);
+				}
+				if (dest != null) {
+					JNIEnv.CopyArray (native_dest, dest);
+					JNIEnv.DeleteLocalRef (native_dest);
+				}
 			}
 		}
 
@@ -248,16 +251,19 @@ namespace Android.Text {
 			IntPtr native_dest = JNIEnv.NewArray (dest);
 			// start and count go to Java unchanged, so any range checking happens on the Java
 			// side.
-			JNIEnv.CallStaticVoidMethod (class_ref, id_getEastAsianWidths_arrayCIIarrayB, new JValue (native_src), new JValue (start), new JValue (count), new JValue (native_dest));
-			// Same copy-back and release order as GetDirectionalities, which makes the widths
-			// written by Java visible in the managed dest array.
-			if (src != null) {
-				JNIEnv.CopyArray (native_src, src);
-				JNIEnv.DeleteLocalRef (native_src);
-			}
-			if (dest != null) {
-				JNIEnv.CopyArray (native_dest, dest);
-				JNIEnv.DeleteLocalRef (native_dest);
+			try {
+				JNIEnv.CallStaticVoidMethod (class_ref, id_getEastAsianWidths_arrayCIIarrayB, new JValue (native_src), new JValue (start), new JValue (count), new JValue (native_dest));
+			} finally {
+				// Same copy-back and release order as GetDirectionalities, which makes the widths
+				// written by Java visible in the managed dest array.
+				if (src != null) {
+					JNIEnv.CopyArray (native_src, src);
+					JNIEnv.DeleteLocalRef (native_src);
+				}
+				if (dest != null) {
+					JNIEnv.CopyArray (native_dest, dest);
+					JNIEnv.DeleteLocalRef (native_dest);
+				}
 			}
 		}
 
@@ -297,14 +303,16 @@ namespace Android.Text {
 			if (id_mirror_arrayCII == IntPtr.Zero)
 				id_mirror_arrayCII = JNIEnv.GetStaticMethodID (class_ref, "mirror", "([CII)Z");
 			IntPtr native_text = JNIEnv.NewArray (text);
-			bool __ret = JNIEnv.CallStaticBooleanMethod (class_ref, id_mirror_arrayCII, new JValue (native_text), new JValue (start), new JValue (count));
-			// Any change Java makes to the slice exists only in the Java copy until CopyArray
-			// writes it back into text, so the managed array is updated in place.
-			if (text != null) {
-				JNIEnv.CopyArray (native_text, text);
-				JNIEnv.DeleteLocalRef (native_text);
+			try {
+				return JNIEnv.CallStaticBooleanMethod (class_ref, id_mirror_arrayCII, new JValue (native_text), new JValue (start), new JValue (count));
+			} finally {
+				// Any change Java makes to the slice exists only in the Java copy until CopyArray
+				// writes it back into text, so the managed array is updated in place.
+				if (text != null) {
+					JNIEnv.CopyArray (native_text, text);
+					JNIEnv.DeleteLocalRef (native_text);
+				}
 			}
-			return __ret;
 		}
 
 	}
