@@ -167,7 +167,12 @@ namespace Android.Text {
 		{
 			var native_text = CharSequence.ArrayFromStringArray (text);
 			var __ret = ConcatFormatted (native_text);
-			return __ret == null ? null : __ret.ToString ();
+			var __result = __ret == null ? null : __ret.ToString ();
+			if (native_text != null)
+				foreach (Java.Lang.String s in native_text)
+					if (s != null)
+						s.Dispose ();
+			return __result;
 		}
 
 		/// <summary>
@@ -358,6 +363,10 @@ namespace Android.Text {
 			var __ret = ExpandTemplateFormatted (native_template, native_values);
 			if (native_template != null)
 				native_template.Dispose ();
+			if (native_values != null)
+				foreach (Java.Lang.String s in native_values)
+					if (s != null)
+						s.Dispose ();
 			return __ret == null ? null : __ret.ToString ();
 		}
 
