@@ -149,13 +149,15 @@ namespace Android.Util
 			if (id_findEncodingByName_Ljava_lang_String_ == IntPtr.Zero)
 				id_findEncodingByName_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "findEncodingByName", "(Ljava/lang/String;)Landroid/util/Xml$Encoding;");
 			// The encoding name becomes a Java string for the call, and its local reference is
-			// deleted once the result has been wrapped.
+			// deleted in finally whether or not the call succeeds.
 			IntPtr native_encodingName = JNIEnv.NewString (encodingName);
-			Xml.Encoding __rsval = global::Java.Lang.Object.GetObject<Xml.Encoding> (
-				JNIEnv.CallStaticObjectMethod (class_ref, id_findEncodingByName_Ljava_lang_String_, new JValue [] { new JValue (native_encodingName) }),
-				JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_encodingName);
-			return __rsval;
+			try {
+				return global::Java.Lang.Object.GetObject<Xml.Encoding> (
+					JNIEnv.CallStaticObjectMethod (class_ref, id_findEncodingByName_Ljava_lang_String_, new JValue [] { new JValue (native_encodingName) }),
+					JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_encodingName);
+			}
 		}
 
 		[global::Android.Runtime.Register ("newPullParser", "()Lorg/xmlpull/v1/XmlPullParser;", "")]
@@ -266,15 +268,17 @@ namespace Android.Util
 			public static Xml.Encoding ValueOf (string name)
 			{
 				// The ID for Java's enum valueOf is resolved once; the name string passed to it is
-				// a local reference that is deleted after the result is wrapped.
+				// a local reference that is deleted in finally whether or not the call succeeds.
 				if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
 					id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Landroid/util/Xml$Encoding;");
 				IntPtr native_name = JNIEnv.NewString (name);
-				Xml.Encoding __rsval = global::Java.Lang.Object.GetObject<Xml.Encoding> (
-					JNIEnv.CallStaticObjectMethod (class_ref, id_valueOf_Ljava_lang_String_, new JValue [] { new JValue (native_name) }),
-					JniHandleOwnership.TransferLocalRef);
-				JNIEnv.DeleteLocalRef (native_name);
-				return __rsval;
+				try {
+					return global::Java.Lang.Object.GetObject<Xml.Encoding> (
+						JNIEnv.CallStaticObjectMethod (class_ref, id_valueOf_Ljava_lang_String_, new JValue [] { new JValue (native_name) }),
+						JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_name);
+				}
 			}
 
 			[global::Android.Runtime.Register ("values", "()[Landroid/util/Xml$Encoding;", "")]
