@@ -162,8 +162,8 @@ internal static new IntPtr class_ref {
 			if (Handle != IntPtr.Zero)
 				return;
 
-			// csn becomes a Java string local reference before the try. Each of the two exit paths
-			// below therefore has to release it.
+			// csn becomes a Java string local reference before the try, and the finally block
+			// releases it.
 			IntPtr native_csn = JNIEnv.NewString (csn);
 			const string __id = "(Ljava/io/File;Ljava/lang/String;)V";
 			try {
@@ -175,9 +175,6 @@ internal static new IntPtr class_ref {
 					SetHandle (
 							JNIEnv.CreateInstance (GetType (), __id, __args),
 							JniHandleOwnership.TransferLocalRef);
-			// Released before the early return, because the release after NewObject further down
-			// is never reached on this path.
-			JNIEnv.DeleteLocalRef (native_csn);
 					return;
 				}
 
@@ -188,10 +185,10 @@ internal static new IntPtr class_ref {
 				SetHandle (
 						JNIEnv.NewObject (class_ref, id_ctor_Ljava_io_File_Ljava_lang_String_, __args),
 						JniHandleOwnership.TransferLocalRef);
-			// Releases the Java string once the constructor has run. The Java object keeps its own
-			// references to anything it needs.
-			JNIEnv.DeleteLocalRef (native_csn);
 			} finally {
+				// Releases the Java string once the constructor has run or thrown. The Java object
+				// keeps its own references to anything it needs.
+				JNIEnv.DeleteLocalRef (native_csn);
 			}
 		}
 
@@ -373,8 +370,6 @@ internal static new IntPtr class_ref {
 					SetHandle (
 							JNIEnv.CreateInstance (GetType (), __id, __args),
 							JniHandleOwnership.TransferLocalRef);
-			// Released before leaving through the subclass path.
-			JNIEnv.DeleteLocalRef (native_fileName);
 					return;
 				}
 
@@ -383,9 +378,9 @@ internal static new IntPtr class_ref {
 				SetHandle (
 						JNIEnv.NewObject (class_ref, id_ctor_Ljava_lang_String_, __args),
 						JniHandleOwnership.TransferLocalRef);
-			// Released after the exact-type construction.
-			JNIEnv.DeleteLocalRef (native_fileName);
 			} finally {
+				// Released on every path, including when the constructor throws.
+				JNIEnv.DeleteLocalRef (native_fileName);
 			}
 		}
 
@@ -400,7 +395,7 @@ internal static new IntPtr class_ref {
 			if (Handle != IntPtr.Zero)
 				return;
 
-			// Two Java string local references are created here, and each exit path below deletes
+			// Two Java string local references are created here, and the finally block deletes
 			// both of them.
 			IntPtr native_fileName = JNIEnv.NewString (fileName);
 			IntPtr native_csn = JNIEnv.NewString (csn);
@@ -413,9 +408,6 @@ internal static new IntPtr class_ref {
 					SetHandle (
 							JNIEnv.CreateInstance (GetType (), __id, __args),
 							JniHandleOwnership.TransferLocalRef);
-			// Both strings are released on the subclass path before returning.
-			JNIEnv.DeleteLocalRef (native_fileName);
-			JNIEnv.DeleteLocalRef (native_csn);
 					return;
 				}
 
@@ -424,11 +416,10 @@ internal static new IntPtr class_ref {
 				SetHandle (
 						JNIEnv.NewObject (class_ref, id_ctor_Ljava_lang_String_Ljava_lang_String_, __args),
 						JniHandleOwnership.TransferLocalRef);
-			// Both strings are also released on the exact-type path. Any new exit path would need
-			// the same pair of releases.
-			JNIEnv.DeleteLocalRef (native_fileName);
-			JNIEnv.DeleteLocalRef (native_csn);
 			} finally {
+				// Both strings are released on every path, including when the constructor throws.
+				JNIEnv.DeleteLocalRef (native_fileName);
+				JNIEnv.DeleteLocalRef (native_csn);
 			}
 		}
 
@@ -682,12 +673,14 @@ internal static new IntPtr class_ref {
 			global::Java.IO.PrintWriter __ret;
 			// This call passes its JValues inline rather than through a stackalloc block. The
 			// virtual or nonvirtual choice is unchanged.
-			if (GetType () == ThresholdType)
-				__ret = global::Java.Lang.Object.GetObject<global::Java.IO.PrintWriter> (JNIEnv.CallObjectMethod  (Handle, id_format_Ljava_lang_String_arrayLjava_lang_Object_, new JValue (native_format), new JValue (native_args)), JniHandleOwnership.TransferLocalRef);
-			else
-				__ret = global::Java.Lang.Object.GetObject<global::Java.IO.PrintWriter> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, id_format_Ljava_lang_String_arrayLjava_lang_Object_, new JValue (native_format), new JValue (native_args)), JniHandleOwnership.TransferLocalRef);
-		// The format string reference is released as soon as the call has returned.
-		JNIEnv.DeleteLocalRef (native_format);
+			try {
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Java.IO.PrintWriter> (JNIEnv.CallObjectMethod  (Handle, id_format_Ljava_lang_String_arrayLjava_lang_Object_, new JValue (native_format), new JValue (native_args)), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Java.IO.PrintWriter> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, id_format_Ljava_lang_String_arrayLjava_lang_Object_, new JValue (native_format), new JValue (native_args)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				// The format string reference is released as soon as the call has returned.
+				JNIEnv.DeleteLocalRef (native_format);
 				// When args is null, nothing is copied back or released. Otherwise the Java
 				// array's contents are copied into args first, and then its local reference is
 				// dropped.
@@ -695,6 +688,7 @@ internal static new IntPtr class_ref {
 					JNIEnv.CopyArray (native_args, args);
 					JNIEnv.DeleteLocalRef (native_args);
 				}
+			}
 			// The Java method's result, often this same writer, comes back wrapped, so calls can
 			// be chained.
 			return __ret;
@@ -748,17 +742,20 @@ internal static new IntPtr class_ref {
 			IntPtr native_args = JNIEnv.NewArray (args);
 			global::Java.IO.PrintWriter __ret;
 			// The locale comes first in the argument list, matching the signature order.
-			if (GetType () == ThresholdType)
-				__ret = global::Java.Lang.Object.GetObject<global::Java.IO.PrintWriter> (JNIEnv.CallObjectMethod  (Handle, id_format_Ljava_util_Locale_Ljava_lang_String_arrayLjava_lang_Object_, new JValue (l), new JValue (native_format), new JValue (native_args)), JniHandleOwnership.TransferLocalRef);
-			else
-				__ret = global::Java.Lang.Object.GetObject<global::Java.IO.PrintWriter> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, id_format_Ljava_util_Locale_Ljava_lang_String_arrayLjava_lang_Object_, new JValue (l), new JValue (native_format), new JValue (native_args)), JniHandleOwnership.TransferLocalRef);
-		// Releases the format string reference.
-		JNIEnv.DeleteLocalRef (native_format);
+			try {
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Java.IO.PrintWriter> (JNIEnv.CallObjectMethod  (Handle, id_format_Ljava_util_Locale_Ljava_lang_String_arrayLjava_lang_Object_, new JValue (l), new JValue (native_format), new JValue (native_args)), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Java.IO.PrintWriter> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, id_format_Ljava_util_Locale_Ljava_lang_String_arrayLjava_lang_Object_, new JValue (l), new JValue (native_format), new JValue (native_args)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				// Releases the format string reference.
+				JNIEnv.DeleteLocalRef (native_format);
 				// The array is copied back and released only when args was non-null.
 				if (args != null) {
 					JNIEnv.CopyArray (native_args, args);
 					JNIEnv.DeleteLocalRef (native_args);
 				}
+			}
 			return __ret;
 		}
 
@@ -1231,18 +1228,21 @@ internal static new IntPtr class_ref {
 			IntPtr native_args = JNIEnv.NewArray (args);
 			global::Java.IO.PrintWriter __ret;
 			// Same virtual or nonvirtual choice, with JValues passed inline.
-			if (GetType () == ThresholdType)
-				__ret = global::Java.Lang.Object.GetObject<global::Java.IO.PrintWriter> (JNIEnv.CallObjectMethod  (Handle, id_printf_Ljava_lang_String_arrayLjava_lang_Object_, new JValue (native_format), new JValue (native_args)), JniHandleOwnership.TransferLocalRef);
-			else
-				__ret = global::Java.Lang.Object.GetObject<global::Java.IO.PrintWriter> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, id_printf_Ljava_lang_String_arrayLjava_lang_Object_, new JValue (native_format), new JValue (native_args)), JniHandleOwnership.TransferLocalRef);
-		// Releases the format string reference once the call has returned.
-		JNIEnv.DeleteLocalRef (native_format);
+			try {
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Java.IO.PrintWriter> (JNIEnv.CallObjectMethod  (Handle, id_printf_Ljava_lang_String_arrayLjava_lang_Object_, new JValue (native_format), new JValue (native_args)), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Java.IO.PrintWriter> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, id_printf_Ljava_lang_String_arrayLjava_lang_Object_, new JValue (native_format), new JValue (native_args)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				// Releases the format string reference once the call has returned.
+				JNIEnv.DeleteLocalRef (native_format);
 				// With a non-null args, the array contents are copied back into it, then the local
 				// reference is dropped.
 				if (args != null) {
 					JNIEnv.CopyArray (native_args, args);
 					JNIEnv.DeleteLocalRef (native_args);
 				}
+			}
 			return __ret;
 		}
 
@@ -1292,17 +1292,20 @@ internal static new IntPtr class_ref {
 			IntPtr native_args = JNIEnv.NewArray (args);
 			global::Java.IO.PrintWriter __ret;
 			// The locale leads the argument list, as in the signature.
-			if (GetType () == ThresholdType)
-				__ret = global::Java.Lang.Object.GetObject<global::Java.IO.PrintWriter> (JNIEnv.CallObjectMethod  (Handle, id_printf_Ljava_util_Locale_Ljava_lang_String_arrayLjava_lang_Object_, new JValue (l), new JValue (native_format), new JValue (native_args)), JniHandleOwnership.TransferLocalRef);
-			else
-				__ret = global::Java.Lang.Object.GetObject<global::Java.IO.PrintWriter> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, id_printf_Ljava_util_Locale_Ljava_lang_String_arrayLjava_lang_Object_, new JValue (l), new JValue (native_format), new JValue (native_args)), JniHandleOwnership.TransferLocalRef);
-		// Releases the format string.
-		JNIEnv.DeleteLocalRef (native_format);
+			try {
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::Java.IO.PrintWriter> (JNIEnv.CallObjectMethod  (Handle, id_printf_Ljava_util_Locale_Ljava_lang_String_arrayLjava_lang_Object_, new JValue (l), new JValue (native_format), new JValue (native_args)), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::Java.IO.PrintWriter> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, id_printf_Ljava_util_Locale_Ljava_lang_String_arrayLjava_lang_Object_, new JValue (l), new JValue (native_format), new JValue (native_args)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				// Releases the format string.
+				JNIEnv.DeleteLocalRef (native_format);
 				// Copies back and releases the array only when args was supplied.
 				if (args != null) {
 					JNIEnv.CopyArray (native_args, args);
 					JNIEnv.DeleteLocalRef (native_args);
 				}
+			}
 			return __ret;
 		}
 
