@@ -301,14 +301,16 @@ namespace Java.Nio.Channels {
 			IntPtr native_targets = JNIEnv.NewArray (targets);
 			// JNI's CallLongMethod dispatches virtually, so the Java object's runtime class
 			// provides the read implementation.
-			long __ret = JNIEnv.CallLongMethod (Handle, id_read_arrayLjava_nio_ByteBuffer_, new JValue (native_targets));
-			// Copies the Java array back into targets so the managed elements match it, then frees
-			// the array's local reference. When targets is null, both steps are skipped.
-			if (targets is not null) {
-				JNIEnv.CopyArray (native_targets, targets);
-				JNIEnv.DeleteLocalRef (native_targets);
+			try {
+				return JNIEnv.CallLongMethod (Handle, id_read_arrayLjava_nio_ByteBuffer_, new JValue (native_targets));
+			} finally {
+				// Copies the Java array back into targets so the managed elements match it, then frees
+				// the array's local reference. When targets is null, both steps are skipped.
+				if (targets is not null) {
+					JNIEnv.CopyArray (native_targets, targets);
+					JNIEnv.DeleteLocalRef (native_targets);
+				}
 			}
-			return __ret;
 		}
 
 		static IntPtr id_read_arrayLjava_nio_ByteBuffer_II;
@@ -432,15 +434,17 @@ namespace Java.Nio.Channels {
 				id_write_arrayLjava_nio_ByteBuffer_ = JNIEnv.GetMethodID (class_ref, "write", "([Ljava/nio/ByteBuffer;)J");
 			// Builds a Java array holding the references in sources, in the same order.
 			IntPtr native_sources = JNIEnv.NewArray (sources);
-			long __ret = JNIEnv.CallLongMethod (Handle, id_write_arrayLjava_nio_ByteBuffer_, new JValue (native_sources));
-			// The Java array is copied back into sources even though writing only reads the
-			// buffers. The local array reference is then freed, and both steps are skipped for a
-			// null sources.
-			if (sources is not null) {
-				JNIEnv.CopyArray (native_sources, sources);
-				JNIEnv.DeleteLocalRef (native_sources);
+			try {
+				return JNIEnv.CallLongMethod (Handle, id_write_arrayLjava_nio_ByteBuffer_, new JValue (native_sources));
+			} finally {
+				// The Java array is copied back into sources even though writing only reads the
+				// buffers. The local array reference is then freed, and both steps are skipped for a
+				// null sources.
+				if (sources is not null) {
+					JNIEnv.CopyArray (native_sources, sources);
+					JNIEnv.DeleteLocalRef (native_sources);
+				}
 			}
-			return __ret;
 		}
 
 		static IntPtr id_write_arrayLjava_nio_ByteBuffer_II;
@@ -584,18 +588,20 @@ namespace Java.Nio.Channels {
 			// and length in the second and third slots. For example, offset 0 and length 2 over
 			// five buffers.
 			IntPtr native_targets = JNIEnv.NewArray (targets);
-			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (native_targets);
-			__args [1] = new JValue (offset);
-			__args [2] = new JValue (length);
-			long __ret = JNIEnv.CallLongMethod (Handle, id_read_arrayLjava_nio_ByteBuffer_II, __args);
-			// After Java has filled the selected buffers, the array is mirrored back into targets
-			// and the local reference is freed. This happens only for a non-null targets.
-			if (targets is not null) {
-				JNIEnv.CopyArray (native_targets, targets);
-				JNIEnv.DeleteLocalRef (native_targets);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_targets);
+				__args [1] = new JValue (offset);
+				__args [2] = new JValue (length);
+				return JNIEnv.CallLongMethod (Handle, id_read_arrayLjava_nio_ByteBuffer_II, __args);
+			} finally {
+				// After Java has filled the selected buffers, the array is mirrored back into targets
+				// and the local reference is freed. This happens only for a non-null targets.
+				if (targets is not null) {
+					JNIEnv.CopyArray (native_targets, targets);
+					JNIEnv.DeleteLocalRef (native_targets);
+				}
 			}
-			return __ret;
 		}
 
 		static IntPtr id_socket;
@@ -638,18 +644,20 @@ namespace Java.Nio.Channels {
 				id_write_arrayLjava_nio_ByteBuffer_II = JNIEnv.GetMethodID (class_ref, "write", "([Ljava/nio/ByteBuffer;II)J");
 			// Three slots follow: the new Java array, then offset, then length.
 			IntPtr native_sources = JNIEnv.NewArray (sources);
-			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (native_sources);
-			__args [1] = new JValue (offset);
-			__args [2] = new JValue (length);
-			long __ret = JNIEnv.CallLongMethod (Handle, id_write_arrayLjava_nio_ByteBuffer_II, __args);
-			// Mirrors the Java array back into sources and frees its local reference. This happens
-			// only when sources is not null.
-			if (sources is not null) {
-				JNIEnv.CopyArray (native_sources, sources);
-				JNIEnv.DeleteLocalRef (native_sources);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_sources);
+				__args [1] = new JValue (offset);
+				__args [2] = new JValue (length);
+				return JNIEnv.CallLongMethod (Handle, id_write_arrayLjava_nio_ByteBuffer_II, __args);
+			} finally {
+				// Mirrors the Java array back into sources and frees its local reference. This happens
+				// only when sources is not null.
+				if (sources is not null) {
+					JNIEnv.CopyArray (native_sources, sources);
+					JNIEnv.DeleteLocalRef (native_sources);
+				}
 			}
-			return __ret;
 		}
 
 		static IntPtr id_implCloseSelectableChannel;
