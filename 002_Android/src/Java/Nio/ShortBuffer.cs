@@ -72,9 +72,12 @@ namespace Java.Nio {
 				// would both store the same ID.
 				if (id_hasArray == IntPtr.Zero)
 					id_hasArray = JNIEnv.GetMethodID (class_ref, "hasArray", "()Z");
-				// Unlike the other virtual members, this getter always makes a virtual Java call,
-				// with no ThresholdType check.
-				return JNIEnv.CallBooleanMethod (Handle, id_hasArray);
+				// Like the other virtual members, this getter makes a nonvirtual call when the
+				// runtime type differs from ThresholdType.
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_hasArray);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, id_hasArray);
 			}
 		}
 
