@@ -66,11 +66,14 @@ namespace Java.Security.Spec {
 		public override unsafe string Format {
 			[global::Android.Runtime.Register ("getFormat", "()Ljava/lang/String;", "GetGetFormatHandler")]
 			get {
-				// Format is always read by a virtual Java call, with no nonvirtual path for
-				// managed subclasses.
+				// Format is read by a virtual Java call for this type, and by a nonvirtual call
+				// for managed subclasses.
 				if (id_getFormat == IntPtr.Zero)
 					id_getFormat = JNIEnv.GetMethodID (class_ref, "getFormat", "()Ljava/lang/String;");
-				return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getFormat), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getFormat), JniHandleOwnership.TransferLocalRef);
+				else
+					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, id_getFormat), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
