@@ -68,36 +68,42 @@ namespace Java.Security.Spec {
 			// Copies the managed prime-info array into a new Java array held as a local reference,
 			// so it can go to the Java constructor as a single argument.
 			IntPtr native_otherPrimeInfo = JNIEnv.NewArray (otherPrimeInfo);
-			// A managed subclass needs a Java instance of its own registered Java type, so that
-			// Java calls reach its overrides. For example, a subclass MyKeySpec takes this branch,
-			// while a plain RSAMultiPrimePrivateCrtKeySpec goes on to the NewObject path below.
-			if (GetType () != typeof (RSAMultiPrimePrivateCrtKeySpec)) {
-				// This branch creates the object from the signature string and does not use the
-				// cached constructor ID, which belongs to this exact class. TransferLocalRef makes
-				// the wrapper own the returned local reference.
-				SetHandle (JNIEnv.CreateInstance (GetType (), "(Ljava/math/BigInteger;Ljava/math/BigInteger;Ljava/math/BigInteger;Ljava/math/BigInteger;Ljava/math/BigInteger;Ljava/math/BigInteger;Ljava/math/BigInteger;Ljava/math/BigInteger;[Ljava/security/spec/RSAOtherPrimeInfo;)V", new JValue (modulus), new JValue (publicExponent), new JValue (privateExponent), new JValue (primeP), new JValue (primeQ), new JValue (primeExponentP), new JValue (primeExponentQ), new JValue (crtCoefficient), new JValue (native_otherPrimeInfo)), JniHandleOwnership.TransferLocalRef);
-				// When the caller passed null there is no managed array to copy into, so the
-				// copy-back and release are skipped.
+			try {
+				// A managed subclass needs a Java instance of its own registered Java type, so that
+				// Java calls reach its overrides. For example, a subclass MyKeySpec takes this branch,
+				// while a plain RSAMultiPrimePrivateCrtKeySpec goes on to the NewObject path below.
+				if (GetType () != typeof (RSAMultiPrimePrivateCrtKeySpec)) {
+					// This branch creates the object from the signature string and does not use the
+					// cached constructor ID, which belongs to this exact class. TransferLocalRef makes
+					// the wrapper own the returned local reference.
+					SetHandle (JNIEnv.CreateInstance (GetType (), "(Ljava/math/BigInteger;Ljava/math/BigInteger;Ljava/math/BigInteger;Ljava/math/BigInteger;Ljava/math/BigInteger;Ljava/math/BigInteger;Ljava/math/BigInteger;Ljava/math/BigInteger;[Ljava/security/spec/RSAOtherPrimeInfo;)V", new JValue (modulus), new JValue (publicExponent), new JValue (privateExponent), new JValue (primeP), new JValue (primeQ), new JValue (primeExponentP), new JValue (primeExponentQ), new JValue (crtCoefficient), new JValue (native_otherPrimeInfo)), JniHandleOwnership.TransferLocalRef);
+					// When the caller passed null there is no managed array to copy into, so the
+					// copy-back and release are skipped.
+					if (otherPrimeInfo != null) {
+						// Copies the Java array's contents back into the caller's managed array before
+						// the temporary reference is released.
+						JNIEnv.CopyArray (native_otherPrimeInfo, otherPrimeInfo);
+						JNIEnv.DeleteLocalRef (native_otherPrimeInfo);
+					}
+					return;
+				}
+				// The ID is resolved only on the exact-type path, because only there is this Java
+				// class's own constructor the one wanted.
+				if (id_ctor_Ljava_math_BigInteger_Ljava_math_BigInteger_Ljava_math_BigInteger_Ljava_math_BigInteger_Ljava_math_BigInteger_Ljava_math_BigInteger_Ljava_math_BigInteger_Ljava_math_BigInteger_arrayLjava_security_spec_RSAOtherPrimeInfo_ == IntPtr.Zero)
+					id_ctor_Ljava_math_BigInteger_Ljava_math_BigInteger_Ljava_math_BigInteger_Ljava_math_BigInteger_Ljava_math_BigInteger_Ljava_math_BigInteger_Ljava_math_BigInteger_Ljava_math_BigInteger_arrayLjava_security_spec_RSAOtherPrimeInfo_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Ljava/math/BigInteger;Ljava/math/BigInteger;Ljava/math/BigInteger;Ljava/math/BigInteger;Ljava/math/BigInteger;Ljava/math/BigInteger;Ljava/math/BigInteger;Ljava/math/BigInteger;[Ljava/security/spec/RSAOtherPrimeInfo;)V");
+				// Creates the Java object and attaches it, taking ownership of the returned local
+				// reference.
+				SetHandle (JNIEnv.NewObject (class_ref, id_ctor_Ljava_math_BigInteger_Ljava_math_BigInteger_Ljava_math_BigInteger_Ljava_math_BigInteger_Ljava_math_BigInteger_Ljava_math_BigInteger_Ljava_math_BigInteger_Ljava_math_BigInteger_arrayLjava_security_spec_RSAOtherPrimeInfo_, new JValue (modulus), new JValue (publicExponent), new JValue (privateExponent), new JValue (primeP), new JValue (primeQ), new JValue (primeExponentP), new JValue (primeExponentQ), new JValue (crtCoefficient), new JValue (native_otherPrimeInfo)), JniHandleOwnership.TransferLocalRef);
+				// Does the same copy-back and release as the subclass branch, since both paths built
+				// the same temporary Java array.
 				if (otherPrimeInfo != null) {
-					// Copies the Java array's contents back into the caller's managed array before
-					// the temporary reference is released.
 					JNIEnv.CopyArray (native_otherPrimeInfo, otherPrimeInfo);
 					JNIEnv.DeleteLocalRef (native_otherPrimeInfo);
 				}
-				return;
-			}
-			// The ID is resolved only on the exact-type path, because only there is this Java
-			// class's own constructor the one wanted.
-			if (id_ctor_Ljava_math_BigInteger_Ljava_math_BigInteger_Ljava_math_BigInteger_Ljava_math_BigInteger_Ljava_math_BigInteger_Ljava_math_BigInteger_Ljava_math_BigInteger_Ljava_math_BigInteger_arrayLjava_security_spec_RSAOtherPrimeInfo_ == IntPtr.Zero)
-				id_ctor_Ljava_math_BigInteger_Ljava_math_BigInteger_Ljava_math_BigInteger_Ljava_math_BigInteger_Ljava_math_BigInteger_Ljava_math_BigInteger_Ljava_math_BigInteger_Ljava_math_BigInteger_arrayLjava_security_spec_RSAOtherPrimeInfo_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Ljava/math/BigInteger;Ljava/math/BigInteger;Ljava/math/BigInteger;Ljava/math/BigInteger;Ljava/math/BigInteger;Ljava/math/BigInteger;Ljava/math/BigInteger;Ljava/math/BigInteger;[Ljava/security/spec/RSAOtherPrimeInfo;)V");
-			// Creates the Java object and attaches it, taking ownership of the returned local
-			// reference.
-			SetHandle (JNIEnv.NewObject (class_ref, id_ctor_Ljava_math_BigInteger_Ljava_math_BigInteger_Ljava_math_BigInteger_Ljava_math_BigInteger_Ljava_math_BigInteger_Ljava_math_BigInteger_Ljava_math_BigInteger_Ljava_math_BigInteger_arrayLjava_security_spec_RSAOtherPrimeInfo_, new JValue (modulus), new JValue (publicExponent), new JValue (privateExponent), new JValue (primeP), new JValue (primeQ), new JValue (primeExponentP), new JValue (primeExponentQ), new JValue (crtCoefficient), new JValue (native_otherPrimeInfo)), JniHandleOwnership.TransferLocalRef);
-			// Does the same copy-back and release as the subclass branch, since both paths built
-			// the same temporary Java array.
-			if (otherPrimeInfo != null) {
-				JNIEnv.CopyArray (native_otherPrimeInfo, otherPrimeInfo);
-				JNIEnv.DeleteLocalRef (native_otherPrimeInfo);
+			} catch {
+				if (otherPrimeInfo != null)
+					JNIEnv.DeleteLocalRef (native_otherPrimeInfo);
+				throw;
 			}
 		}
 
