@@ -346,13 +346,16 @@ namespace Java.Util {
 			// This Java string lives only for the call; it is released once the result has been
 			// converted.
 			IntPtr native_delims = JNIEnv.NewString (delims);
-			JValue[] __args = new JValue[] { new JValue (native_delims) };
 			string __result;
-			if (GetType () == ThresholdType)
-				__result = JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_nextToken_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-			else
-				__result = JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, id_nextToken_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_delims);
+			try {
+				JValue[] __args = new JValue[] { new JValue (native_delims) };
+				if (GetType () == ThresholdType)
+					__result = JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_nextToken_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__result = JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, id_nextToken_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_delims);
+			}
 			return __result;
 		}
 	}
