@@ -37,6 +37,16 @@ namespace Android.Tests.Runtime {
 			Assert.Same (c, Java.Lang.Object.GetObject<Java.Lang.Class> (c.Handle, JniHandleOwnership.DoNotTransfer));
 		}
 
+		// java.lang.annotation.Documented is itself marked @Documented; its invoker asks the VM for annotationType.
+		[Fact]
+		public void AnnotationInvokerGivesItsAnnotationType ()
+		{
+			var documented = Java.Lang.Class.ForName ("java.lang.annotation.Documented");
+			IntPtr id_getAnnotation = JNIEnv.GetMethodID (JNIEnv.FindClass ("java/lang/Class"), "getAnnotation", "(Ljava/lang/Class;)Ljava/lang/annotation/Annotation;");
+			var annotation = Java.Lang.Object.GetObject<Java.Lang.Annotation.Documented> (JNIEnv.CallObjectMethod (documented.Handle, id_getAnnotation, new JValue (documented)), JniHandleOwnership.TransferLocalRef);
+			Assert.Same (documented, annotation.AnnotationType ());
+		}
+
 		[Fact]
 		public void ArraysCopyBothWays ()
 		{

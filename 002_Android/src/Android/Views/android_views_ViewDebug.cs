@@ -827,7 +827,7 @@ namespace Android.Views {
 			{
 				// Resolved once as an instance method with no arguments returning a Class.
 				if (id_annotationType == IntPtr.Zero)
-					id_annotationType = JNIEnv.GetMethodID (Java.Lang.Object.class_ref, "annotationType", "()Ljava/lang/Class;");
+					id_annotationType = JNIEnv.GetMethodID (JNIEnv.FindClass ("android/view/ViewDebug$IntToString"), "annotationType", "()Ljava/lang/Class;");
 				// Calls annotationType on this object's own Handle and wraps the returned Class,
 				// taking over its local reference.
 				return global::Java.Lang.Object.GetObject<Java.Lang.Class> (JNIEnv.CallObjectMethod  (Handle, id_annotationType), JniHandleOwnership.TransferLocalRef);
@@ -897,7 +897,7 @@ namespace Android.Views {
 			public override unsafe global::Java.Lang.Class AnnotationType ()
 			{
 				if (id_annotationType == IntPtr.Zero)
-					id_annotationType = JNIEnv.GetMethodID (Java.Lang.Object.class_ref, "annotationType", "()Ljava/lang/Class;");
+					id_annotationType = JNIEnv.GetMethodID (JNIEnv.FindClass ("android/view/ViewDebug$CapturedViewProperty"), "annotationType", "()Ljava/lang/Class;");
 				// Calls through this wrapper's Handle and takes over the returned Class reference.
 				return global::Java.Lang.Object.GetObject<Java.Lang.Class> (JNIEnv.CallObjectMethod  (Handle, id_annotationType), JniHandleOwnership.TransferLocalRef);
 			}
@@ -962,7 +962,7 @@ namespace Android.Views {
 			{
 				// Instance method ID resolved once, then reused.
 				if (id_annotationType == IntPtr.Zero)
-					id_annotationType = JNIEnv.GetMethodID (Java.Lang.Object.class_ref, "annotationType", "()Ljava/lang/Class;");
+					id_annotationType = JNIEnv.GetMethodID (JNIEnv.FindClass ("android/view/ViewDebug$ExportedProperty"), "annotationType", "()Ljava/lang/Class;");
 				// Invokes annotationType on Handle and takes over the returned reference.
 				return global::Java.Lang.Object.GetObject<Java.Lang.Class> (JNIEnv.CallObjectMethod  (Handle, id_annotationType), JniHandleOwnership.TransferLocalRef);
 			}
@@ -1023,7 +1023,7 @@ namespace Android.Views {
 			{
 				// Instance method ID resolved once on the first call.
 				if (id_annotationType == IntPtr.Zero)
-					id_annotationType = JNIEnv.GetMethodID (Java.Lang.Object.class_ref, "annotationType", "()Ljava/lang/Class;");
+					id_annotationType = JNIEnv.GetMethodID (JNIEnv.FindClass ("android/view/ViewDebug$FlagToString"), "annotationType", "()Ljava/lang/Class;");
 				// Invokes annotationType on Handle and takes over the returned Class reference.
 				return global::Java.Lang.Object.GetObject<Java.Lang.Class> (JNIEnv.CallObjectMethod  (Handle, id_annotationType), JniHandleOwnership.TransferLocalRef);
 			}

@@ -60,7 +60,7 @@ namespace Java.Lang.Annotation {
 		public override global::Java.Lang.Class? AnnotationType ()
 		{
 			if (id_annotationType == IntPtr.Zero)
-				id_annotationType = JNIEnv.GetMethodID (Java.Lang.Object.class_ref, "annotationType", "()Ljava/lang/Class;");
+				id_annotationType = JNIEnv.GetMethodID (JNIEnv.FindClass ("java/lang/annotation/Documented"), "annotationType", "()Ljava/lang/Class;");
 			// The new Class wrapper takes ownership of the returned local reference through
 			// TransferLocalRef.
 			return Java.Lang.Object.GetObject<Java.Lang.Class> (JNIEnv.CallObjectMethod (Handle, id_annotationType), JniHandleOwnership.TransferLocalRef);
