@@ -1,6 +1,6 @@
 /*
  * Binding of the Android class android.database.CursorWindow, in the style of the bindings beside it, with only the
- * members the first commit uses. The Java class is the device's: where it is missing, the first
+ * members the other bindings use. The Java class is the device's: where it is missing, the first
  * call fails at FindClass with the bound Java exception.
  */
 using System;

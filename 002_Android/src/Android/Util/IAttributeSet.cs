@@ -1,6 +1,6 @@
 /*
  * Binding of the Android interface android.util.AttributeSet, with its invoker for Java objects that implement it,
- * in the style of the bindings beside it, with only the members the first commit uses.
+ * in the style of the bindings beside it, with only the members the other bindings use.
  */
 using System;
 using Android.Runtime;
