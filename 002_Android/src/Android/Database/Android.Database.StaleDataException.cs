@@ -62,9 +62,6 @@ namespace Android.Database {
 					SetHandle (
 							JNIEnv.CreateInstance (GetType (), "(Ljava/lang/String;)V", __args),
 							JniHandleOwnership.TransferLocalRef);
-					// The local string reference is freed once the Java constructor has taken its
-					// value, on both creation paths.
-					JNIEnv.DeleteLocalRef (native_description);
 					return;
 				}
 
@@ -73,8 +70,8 @@ namespace Android.Database {
 				SetHandle (
 						JNIEnv.NewObject (class_ref, id_ctor_Ljava_lang_String_, __args),
 						JniHandleOwnership.TransferLocalRef);
-				JNIEnv.DeleteLocalRef (native_description);
 			} finally {
+				JNIEnv.DeleteLocalRef (native_description);
 			}
 		}
 

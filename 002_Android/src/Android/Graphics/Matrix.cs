@@ -281,6 +281,7 @@ public partial class Matrix : global::Java.Lang.Object {
 				JNIEnv.CallVoidMethod  (Handle, id_getValues_arrayF, new JValue (native_values));
 			else
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, id_getValues_arrayF, new JValue (native_values));
+		} finally {
 			// The managed caller sees the result only once the Java array is copied back into
 			// values; the copy must come before DeleteLocalRef, because the handle is no longer
 			// valid after the local reference is released.
@@ -288,7 +289,6 @@ public partial class Matrix : global::Java.Lang.Object {
 				JNIEnv.CopyArray (native_values, values);
 				JNIEnv.DeleteLocalRef (native_values);
 			}
-		} finally {
 		}
 	}
 
@@ -394,13 +394,13 @@ public partial class Matrix : global::Java.Lang.Object {
 				JNIEnv.CallVoidMethod  (Handle, id_mapPoints_arrayF, new JValue (native_pts));
 			else
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, id_mapPoints_arrayF, new JValue (native_pts));
+		} finally {
 			// Write-back is what makes the in-place change reach pts; it runs before the temporary
 			// Java array is released.
 			if (pts != null) {
 				JNIEnv.CopyArray (native_pts, pts);
 				JNIEnv.DeleteLocalRef (native_pts);
 			}
-		} finally {
 		}
 	}
 
@@ -452,6 +452,7 @@ public partial class Matrix : global::Java.Lang.Object {
 				JNIEnv.CallVoidMethod  (Handle, id_mapPoints_arrayFarrayF, new JValue (native_dst), new JValue (native_src));
 			else
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, id_mapPoints_arrayFarrayF, new JValue (native_dst), new JValue (native_src));
+		} finally {
 			// dst gets the mapped points; src is copied back as well, so the managed src ends up
 			// matching its Java copy after the call.
 			if (dst != null) {
@@ -462,7 +463,6 @@ public partial class Matrix : global::Java.Lang.Object {
 				JNIEnv.CopyArray (native_src, src);
 				JNIEnv.DeleteLocalRef (native_src);
 			}
-		} finally {
 		}
 	}
 
@@ -513,6 +513,7 @@ public partial class Matrix : global::Java.Lang.Object {
 				JNIEnv.CallVoidMethod  (Handle, id_mapPoints_arrayFIarrayFII, new JValue (native_dst), new JValue (dstIndex), new JValue (native_src), new JValue (srcIndex), new JValue (pointCount));
 			else
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, id_mapPoints_arrayFIarrayFII, new JValue (native_dst), new JValue (dstIndex), new JValue (native_src), new JValue (srcIndex), new JValue (pointCount));
+		} finally {
 			// Whole arrays are copied back, so dst entries outside the written range come back
 			// with the values they had going in.
 			if (dst != null) {
@@ -523,7 +524,6 @@ public partial class Matrix : global::Java.Lang.Object {
 				JNIEnv.CopyArray (native_src, src);
 				JNIEnv.DeleteLocalRef (native_src);
 			}
-		} finally {
 		}
 	}
 
@@ -705,12 +705,12 @@ public partial class Matrix : global::Java.Lang.Object {
 				JNIEnv.CallVoidMethod  (Handle, id_mapVectors_arrayF, new JValue (native_vecs));
 			else
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, id_mapVectors_arrayF, new JValue (native_vecs));
+		} finally {
 			// The mapped vectors reach vecs only through this copy-back from the Java array.
 			if (vecs != null) {
 				JNIEnv.CopyArray (native_vecs, vecs);
 				JNIEnv.DeleteLocalRef (native_vecs);
 			}
-		} finally {
 		}
 	}
 
@@ -759,6 +759,7 @@ public partial class Matrix : global::Java.Lang.Object {
 				JNIEnv.CallVoidMethod  (Handle, id_mapVectors_arrayFarrayF, new JValue (native_dst), new JValue (native_src));
 			else
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, id_mapVectors_arrayFarrayF, new JValue (native_dst), new JValue (native_src));
+		} finally {
 			// Both arrays are written back before their temporary Java copies are released.
 			if (dst != null) {
 				JNIEnv.CopyArray (native_dst, dst);
@@ -768,7 +769,6 @@ public partial class Matrix : global::Java.Lang.Object {
 				JNIEnv.CopyArray (native_src, src);
 				JNIEnv.DeleteLocalRef (native_src);
 			}
-		} finally {
 		}
 	}
 
@@ -817,6 +817,7 @@ public partial class Matrix : global::Java.Lang.Object {
 				JNIEnv.CallVoidMethod  (Handle, id_mapVectors_arrayFIarrayFII, new JValue (native_dst), new JValue (dstIndex), new JValue (native_src), new JValue (srcIndex), new JValue (vectorCount));
 			else
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, id_mapVectors_arrayFIarrayFII, new JValue (native_dst), new JValue (dstIndex), new JValue (native_src), new JValue (srcIndex), new JValue (vectorCount));
+		} finally {
 			// Copy-back of the whole arrays is how the written range reaches dst.
 			if (dst != null) {
 				JNIEnv.CopyArray (native_dst, dst);
@@ -826,7 +827,6 @@ public partial class Matrix : global::Java.Lang.Object {
 				JNIEnv.CopyArray (native_src, src);
 				JNIEnv.DeleteLocalRef (native_src);
 			}
-		} finally {
 		}
 	}
 
@@ -1666,6 +1666,7 @@ public partial class Matrix : global::Java.Lang.Object {
 				__ret = JNIEnv.CallBooleanMethod  (Handle, id_setPolyToPoly_arrayFIarrayFII, new JValue (native_src), new JValue (srcIndex), new JValue (native_dst), new JValue (dstIndex), new JValue (pointCount));
 			else
 				__ret = JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, id_setPolyToPoly_arrayFIarrayFII, new JValue (native_src), new JValue (srcIndex), new JValue (native_dst), new JValue (dstIndex), new JValue (pointCount));
+		} finally {
 			// Copy-back runs for each non-null array before its temporary Java copy is released
 			// and before the result is returned.
 			if (src != null) {
@@ -1676,7 +1677,6 @@ public partial class Matrix : global::Java.Lang.Object {
 				JNIEnv.CopyArray (native_dst, dst);
 				JNIEnv.DeleteLocalRef (native_dst);
 			}
-		} finally {
 		}
 		return __ret;
 	}
@@ -2113,13 +2113,13 @@ public partial class Matrix : global::Java.Lang.Object {
 				JNIEnv.CallVoidMethod  (Handle, id_setValues_arrayF, new JValue (native_values));
 			else
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, id_setValues_arrayF, new JValue (native_values));
+		} finally {
 			// values is copied back after the call even though it is an input, so afterwards it
 			// matches the Java copy.
 			if (values != null) {
 				JNIEnv.CopyArray (native_values, values);
 				JNIEnv.DeleteLocalRef (native_values);
 			}
-		} finally {
 		}
 	}
 

@@ -80,15 +80,14 @@ namespace Android.Test {
 					SetHandle (
 							global::Android.Runtime.JNIEnv.CreateInstance (GetType (), "(Ljava/lang/String;)V", __args),
 							JniHandleOwnership.TransferLocalRef);
-					JNIEnv.DeleteLocalRef (native_errorMessage);
 					return;
 				}
 
 				if (id_ctor_Ljava_lang_String_ == IntPtr.Zero)
 					id_ctor_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Ljava/lang/String;)V");
 				SetHandle (global::Android.Runtime.JNIEnv.NewObject (class_ref, id_ctor_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-				JNIEnv.DeleteLocalRef (native_errorMessage);
 			} finally {
+				JNIEnv.DeleteLocalRef (native_errorMessage);
 			}
 		}
 

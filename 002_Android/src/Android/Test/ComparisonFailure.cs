@@ -55,11 +55,6 @@ namespace Android.Test {
 					SetHandle (
 							global::Android.Runtime.JNIEnv.CreateInstance (GetType (), "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", __args),
 							JniHandleOwnership.TransferLocalRef);
-					// Each local string reference is released once the Java object holds its own
-					// reference, so every path must delete all three.
-					JNIEnv.DeleteLocalRef (native_message);
-					JNIEnv.DeleteLocalRef (native_expected);
-					JNIEnv.DeleteLocalRef (native_actual);
 					return;
 				}
 
@@ -67,10 +62,10 @@ namespace Android.Test {
 				if (id_ctor_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
 					id_ctor_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V");
 				SetHandle (global::Android.Runtime.JNIEnv.NewObject (class_ref, id_ctor_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
 				JNIEnv.DeleteLocalRef (native_message);
 				JNIEnv.DeleteLocalRef (native_expected);
 				JNIEnv.DeleteLocalRef (native_actual);
-			} finally {
 			}
 		}
 

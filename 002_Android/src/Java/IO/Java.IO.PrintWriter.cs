@@ -217,8 +217,6 @@ internal static new IntPtr class_ref {
 					SetHandle (
 							JNIEnv.CreateInstance (GetType (), __id, __args),
 							JniHandleOwnership.TransferLocalRef);
-			// The adapter's local reference is released on the subclass path before returning.
-			JNIEnv.DeleteLocalRef (native_out);
 					return;
 				}
 
@@ -227,10 +225,9 @@ internal static new IntPtr class_ref {
 				SetHandle (
 						JNIEnv.NewObject (class_ref, id_ctor_Ljava_io_OutputStream_, __args),
 						JniHandleOwnership.TransferLocalRef);
-			// On the exact-type path it is released after NewObject, so each path releases it
-			// exactly once.
-			JNIEnv.DeleteLocalRef (native_out);
 			} finally {
+				// Released on every path, including when the constructor throws.
+				JNIEnv.DeleteLocalRef (native_out);
 			}
 		}
 
@@ -259,9 +256,6 @@ internal static new IntPtr class_ref {
 					SetHandle (
 							JNIEnv.CreateInstance (GetType (), __id, __args),
 							JniHandleOwnership.TransferLocalRef);
-			// Releases the stream reference on the subclass path, since the return skips the later
-			// release.
-			JNIEnv.DeleteLocalRef (native_out);
 					return;
 				}
 
@@ -270,9 +264,9 @@ internal static new IntPtr class_ref {
 				SetHandle (
 						JNIEnv.NewObject (class_ref, id_ctor_Ljava_io_OutputStream_Z, __args),
 						JniHandleOwnership.TransferLocalRef);
-			// Releases the stream reference on the exact-type path.
-			JNIEnv.DeleteLocalRef (native_out);
 			} finally {
+				// Releases the stream reference on every path.
+				JNIEnv.DeleteLocalRef (native_out);
 			}
 		}
 

@@ -84,12 +84,6 @@ namespace Java.Security {
 					SetHandle (
 							JNIEnv.CreateInstance (GetType (), "(Ljava/security/CodeSource;Ljava/security/PermissionCollection;Ljava/lang/ClassLoader;[Ljava/security/Principal;)V", __args),
 							JniHandleOwnership.TransferLocalRef);
-					// Elements are copied back from the Java array, then the local reference is
-					// freed; with null principals there is nothing to copy or free.
-					if (principals != null) {
-						JNIEnv.CopyArray (native_principals, principals);
-						JNIEnv.DeleteLocalRef (native_principals);
-					}
 					return;
 				}
 
@@ -99,13 +93,13 @@ namespace Java.Security {
 				SetHandle (
 						JNIEnv.NewObject (class_ref, id_ctor_Ljava_security_CodeSource_Ljava_security_PermissionCollection_Ljava_lang_ClassLoader_arrayLjava_security_Principal_, __args),
 						JniHandleOwnership.TransferLocalRef);
-				// Same copy-back and release as the subclass path, run after the Java object has
-				// been built.
+			} finally {
+				// Elements are copied back from the Java array, then the local reference is freed,
+				// on every path; with null principals there is nothing to copy or free.
 				if (principals != null) {
 					JNIEnv.CopyArray (native_principals, principals);
 					JNIEnv.DeleteLocalRef (native_principals);
 				}
-			} finally {
 			}
 		}
 

@@ -499,6 +499,8 @@ namespace Java.Security {
 					__ret = JNIEnv.CallIntMethod  (Handle, id_engineSign_arrayBII, __args);
 				else
 					__ret = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, id_engineSign_arrayBII, __args);
+				return __ret;
+			} finally {
 				// After the call, the bytes Java wrote are copied back into outbuf and the
 				// temporary Java array reference is released; both steps happen only when a buffer
 				// was given.
@@ -507,8 +509,6 @@ namespace Java.Security {
 					JNIEnv.DeleteLocalRef (native_outbuf);
 
 				}
-				return __ret;
-			} finally {
 			}
 		}
 
@@ -686,13 +686,13 @@ namespace Java.Security {
 					__ret = JNIEnv.CallBooleanMethod  (Handle, id_engineVerify_arrayBII, __args);
 				else
 					__ret = JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, id_engineVerify_arrayBII, __args);
+				return __ret;
+			} finally {
 				if (sigBytes != null) {
 					JNIEnv.CopyArray (native_sigBytes, sigBytes);
 					JNIEnv.DeleteLocalRef (native_sigBytes);
 
 				}
-				return __ret;
-			} finally {
 			}
 		}
 

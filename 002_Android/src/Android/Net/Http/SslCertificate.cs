@@ -93,13 +93,6 @@ namespace Android.Net.Http
 					SetHandle (
 							JNIEnv.CreateInstance (GetType (), __id, __args),
 							JniHandleOwnership.TransferLocalRef);
-					// The string references are only needed for the call, so they are released
-					// before the early return; skipping this would leave four local references
-					// alive per construction.
-					JNIEnv.DeleteLocalRef (native_issuedTo);
-					JNIEnv.DeleteLocalRef (native_issuedBy);
-					JNIEnv.DeleteLocalRef (native_validNotBefore);
-					JNIEnv.DeleteLocalRef (native_validNotAfter);
 					return;
 				}
 				// Zero means the ID has not been looked up yet; the first plain construction fills
@@ -110,11 +103,11 @@ namespace Android.Net.Http
 				SetHandle (
 						JNIEnv.NewObject (class_ref, id_ctor_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, __args),
 						JniHandleOwnership.TransferLocalRef);
+			} finally {
 				JNIEnv.DeleteLocalRef (native_issuedTo);
 				JNIEnv.DeleteLocalRef (native_issuedBy);
 				JNIEnv.DeleteLocalRef (native_validNotBefore);
 				JNIEnv.DeleteLocalRef (native_validNotAfter);
-			} finally {
 			}
 		}
 
@@ -150,8 +143,6 @@ namespace Android.Net.Http
 					SetHandle (
 							JNIEnv.CreateInstance (GetType (), __id, __args),
 							JniHandleOwnership.TransferLocalRef);
-					JNIEnv.DeleteLocalRef (native_issuedTo);
-					JNIEnv.DeleteLocalRef (native_issuedBy);
 					return;
 				}
 				if (id_ctor_Ljava_lang_String_Ljava_lang_String_Ljava_util_Date_Ljava_util_Date_ == IntPtr.Zero)
@@ -159,9 +150,9 @@ namespace Android.Net.Http
 				SetHandle (
 						JNIEnv.NewObject (class_ref, id_ctor_Ljava_lang_String_Ljava_lang_String_Ljava_util_Date_Ljava_util_Date_, __args),
 						JniHandleOwnership.TransferLocalRef);
+			} finally {
 				JNIEnv.DeleteLocalRef (native_issuedTo);
 				JNIEnv.DeleteLocalRef (native_issuedBy);
-			} finally {
 			}
 		}
 
@@ -546,7 +537,7 @@ namespace Android.Net.Http
 				if (Handle != IntPtr.Zero)
 					return;
 
-				// p1 becomes a Java string local reference, released on both success paths.
+				// p1 becomes a Java string local reference, released in finally on every path.
 				IntPtr native_p1 = JNIEnv.NewString (p1);
 				const string __id = "(Landroid/net/http/SslCertificate;Ljava/lang/String;)V";
 				try {
@@ -563,7 +554,6 @@ namespace Android.Net.Http
 						SetHandle (
 								JNIEnv.CreateInstance (GetType (), "(L" + JNIEnv.GetJniName (GetType ().DeclaringType) + ";Ljava/lang/String;)V", __args),
 								JniHandleOwnership.TransferLocalRef);
-						JNIEnv.DeleteLocalRef (native_p1);
 						return;
 					}
 					// Zero means not looked up; the first plain construction fills the ID.
@@ -574,8 +564,8 @@ namespace Android.Net.Http
 					SetHandle (
 							JNIEnv.NewObject (class_ref, id_ctor_Landroid_net_http_SslCertificate_Ljava_lang_String_, __args),
 							JniHandleOwnership.TransferLocalRef);
-					JNIEnv.DeleteLocalRef (native_p1);
 				} finally {
+					JNIEnv.DeleteLocalRef (native_p1);
 				}
 			}
 

@@ -521,14 +521,14 @@ namespace Android.Text.Method {
 			try {
 				// The test itself runs in Java, on the copied array and the character.
 				bool __ret = JNIEnv.CallStaticBooleanMethod  (class_ref, id_ok_arrayCC, new JValue (native_accept), new JValue (c));
+				return __ret;
+			} finally {
 				// Contents are copied back into accept so any change made on the Java side shows
 				// in the caller's array, and the local reference is then released.
 				if (accept != null) {
 					JNIEnv.CopyArray (native_accept, accept);
 					JNIEnv.DeleteLocalRef (native_accept);
 				}
-				return __ret;
-			} finally {
 			}
 		}
 		

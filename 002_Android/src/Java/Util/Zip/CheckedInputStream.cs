@@ -35,7 +35,6 @@ namespace Java.Util.Zip {
 					SetHandle (
 							global::Android.Runtime.JNIEnv.CreateInstance (GetType (), "(Ljava/io/InputStream;Ljava/util/zip/Checksum;)V", new JValue (native_is), new JValue (csum)),
 							JniHandleOwnership.TransferLocalRef);
-					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_is);
 					return;
 				}
 
@@ -44,8 +43,8 @@ namespace Java.Util.Zip {
 				SetHandle (
 						global::Android.Runtime.JNIEnv.NewObject (class_ref, id_ctor_Ljava_io_InputStream_Ljava_util_zip_Checksum_, new JValue (native_is), new JValue (csum)),
 						JniHandleOwnership.TransferLocalRef);
-				JNIEnv.DeleteLocalRef (native_is);
 			} finally {
+				JNIEnv.DeleteLocalRef (native_is);
 			}
 		}
 

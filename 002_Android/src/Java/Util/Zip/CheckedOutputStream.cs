@@ -35,7 +35,6 @@ namespace Java.Util.Zip {
 					SetHandle (
 							global::Android.Runtime.JNIEnv.CreateInstance (GetType (), "(Ljava/io/OutputStream;Ljava/util/zip/Checksum;)V", new JValue (native_os), new JValue (cs)),
 							JniHandleOwnership.TransferLocalRef);
-					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_os);
 					return;
 				}
 
@@ -46,8 +45,8 @@ namespace Java.Util.Zip {
 				SetHandle (
 						global::Android.Runtime.JNIEnv.NewObject (class_ref, id_ctor_Ljava_io_OutputStream_Ljava_util_zip_Checksum_, new JValue (native_os), new JValue (cs)),
 						JniHandleOwnership.TransferLocalRef);
-				JNIEnv.DeleteLocalRef (native_os);
 			} finally {
+				JNIEnv.DeleteLocalRef (native_os);
 			}
 		}
 

@@ -58,7 +58,6 @@ namespace Java.Util.Zip {
 					SetHandle (
 							global::Android.Runtime.JNIEnv.CreateInstance (GetType (), "(Ljava/lang/String;)V", new JValue (native_detailMessage)),
 							JniHandleOwnership.TransferLocalRef);
-					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_detailMessage);
 					return;
 				}
 
@@ -69,8 +68,8 @@ namespace Java.Util.Zip {
 				SetHandle (
 						global::Android.Runtime.JNIEnv.NewObject (class_ref, id_ctor_Ljava_lang_String_, new JValue (native_detailMessage)),
 						JniHandleOwnership.TransferLocalRef);
-				JNIEnv.DeleteLocalRef (native_detailMessage);
 			} finally {
+				JNIEnv.DeleteLocalRef (native_detailMessage);
 			}
 		}
 
