@@ -50,18 +50,18 @@ namespace AndroidApplication1
 			Finish();
 		}
 
-		void btnNoUseSSL_Click(object sender, EventArgs e)
+		async void btnNoUseSSL_Click(object sender, EventArgs e)
 		{
 			Communication.LogMsg("\n\n");
-			// This runs on the UI thread, so the screen stays blocked until the fetch returns or
+			// The fetch runs on a worker thread, so the screen stays responsive until it returns or
 			// the 60000 ms timeout passes. The returned bytes are ignored; only the log matters.
-			Communication.FetchURLToByteArray(noSslURL, 60000);
+			await System.Threading.Tasks.Task.Run(() => Communication.FetchURLToByteArray(noSslURL, 60000));
 		}
 
-		void btnUseSSL_Click(object sender, EventArgs e)
+		async void btnUseSSL_Click(object sender, EventArgs e)
 		{
 			Communication.LogMsg("\n\n");
-			Communication.FetchURLToByteArray(sslURL, 60000);
+			await System.Threading.Tasks.Task.Run(() => Communication.FetchURLToByteArray(sslURL, 60000));
 		}
 	}
 }

@@ -162,9 +162,10 @@ namespace AndroidApplication1
 		{
 			if (OutputField != null)
 			{
-				// Text is appended, so the log grows across presses; this touches the view, so it
-				// must run on the UI thread.
-				OutputField.Text += msg + "\n";
+				// Text is appended, so the log grows across presses; the view is touched only on the
+				// UI thread, as the fetch logs from a worker thread.
+				TextView field = OutputField;
+				field.Post(() => field.Text += msg + "\n");
 			}
 		}
 	}

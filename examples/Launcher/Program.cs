@@ -1,7 +1,7 @@
 /*
  * The host's part: starts the app's MainLauncher activity, presses the buttons named on the
- * command line in order (by their ids: btnUseSSL, btnNoUseSSL, btnExit), then prints the output
- * view's text and whether the activity finished.
+ * command line in order (by their ids: btnUseSSL, btnNoUseSSL, btnExit), each once the app is idle
+ * after the one before, then prints the output view's text and whether the activity finished.
  */
 using System;
 using System.Linq;
@@ -26,6 +26,7 @@ namespace Launcher
 		{
 			int id = (int)typeof(Resource.Id).GetField(button).GetRawConstantValue();
 			activity.FindViewById<Button>(id).PerformClick();
+			activity.WaitForIdle();
 		}
 
 		public static int Main(string[] args)

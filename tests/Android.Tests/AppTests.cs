@@ -105,6 +105,21 @@ namespace Android.Tests.App
 		}
 
 		[Fact]
+		public void PressReturnsWhileTheServerDoesNotAnswer ()
+		{
+			var silent = new System.Net.Sockets.TcpListener (IPAddress.Loopback, 0);
+			silent.Start ();
+			UseProxy (((IPEndPoint) silent.LocalEndpoint).Port);
+			Activity activity = Run ();
+			var watch = System.Diagnostics.Stopwatch.StartNew ();
+			activity.FindViewById<Button> (Resource.Id.btnNoUseSSL).PerformClick ();
+			Assert.True (watch.Elapsed < TimeSpan.FromSeconds (5), "the press blocked for " + watch.Elapsed);
+			silent.Stop ();
+			activity.WaitForIdle ();
+			Assert.Contains ("FetchURLToByteArray:WebException: ", Output (activity));
+		}
+
+		[Fact]
 		public void UseSslTrustedCallsTheValidatorAndFetches ()
 		{
 			string output = Output (Run ("btnUseSSL"));

@@ -3,13 +3,16 @@
  * SetContentView reads the app's layout file (Resources/layout/<name>.axml beside the app's
  * assembly) by the name that the app's Resource.Layout gives the id, makes a Button or TextView
  * for each element with an id, and resolves @string/ texts from Resources/values/Strings.xml.
- * Finish only marks the activity as finishing.
+ * Finish only marks the activity as finishing. The thread that starts the activity is its main
+ * thread: PerformCreate makes it the current SynchronizationContext, and WaitForIdle runs the work
+ * posted to it until the app is idle.
  */
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Xml.Linq;
 using Android.Content;
 using Android.OS;
@@ -25,6 +28,8 @@ namespace Android.App {
 
 		readonly Dictionary<int, View> views = new Dictionary<int, View> ();
 
+		readonly MainThread mainThread = new MainThread ();
+
 		public Activity () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {}
 
 		public bool IsFinishing { get; private set; }
@@ -32,7 +37,14 @@ namespace Android.App {
 		// The host's entry, as the framework's performCreate: the launcher starts the activity here.
 		public void PerformCreate (Bundle savedInstanceState)
 		{
+			SynchronizationContext.SetSynchronizationContext (mainThread);
 			OnCreate (savedInstanceState);
+		}
+
+		// The host's wait, as a test's waitForIdleSync, on the thread that started the activity.
+		public void WaitForIdle ()
+		{
+			mainThread.RunUntilIdle ();
 		}
 
 		protected virtual void OnCreate (Bundle savedInstanceState)
